@@ -334,7 +334,7 @@ namespace Net.Cyredex
         /// Binds to the Java no-argument constructor "()V".
         /// </summary>
         [Register (".ctor", "()V", "")]
-        public TSPLConst () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe TSPLConst () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when a Java peer is already attached, so at most one Java object is
             // made per managed instance.

@@ -11,7 +11,7 @@ namespace Net.Cyredex.Dev {
 	/// Java type already exists.
 	/// </summary>
 	[global::Android.Runtime.Register ("net/cyredex/dev/NfcPort", DoNotGenerateAcw=true)]
-	public class NfcPort : global::Java.Lang.Object, global::Net.Cyredex.Dev.IDeviceConnection {
+	public class NfcPort : global::Java.Lang.Object, global::Net.Cyredex.IDeviceConnection {
 		/// <summary>
 		/// Each delegate is created once and kept in a static field. Java holds a native pointer to
 		/// it, so it must stay reachable for as long as the class is registered.

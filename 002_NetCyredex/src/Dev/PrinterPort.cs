@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Net.Cyredex.Dev {
 	// Metadata.xml XPath class reference: path="/api/package[@name='net.cyredex.dev']/class[@name='PrinterPort']"
 	[global::Android.Runtime.Register("net/cyredex/dev/PrinterPort", DoNotGenerateAcw=true)]
-	public abstract partial class PrinterPort : global::Java.Lang.Object, global::Net.Cyredex.Dev.IDeviceConnection {
+	public abstract partial class PrinterPort : global::Java.Lang.Object, global::Net.Cyredex.IDeviceConnection {
 		static Delegate? cb_getConnectInfo;
 #pragma warning disable 0169
 		static Delegate GetGetConnectInfoHandler ()

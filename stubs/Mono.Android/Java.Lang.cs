@@ -1,0 +1,129 @@
+// Stand-in for the Xamarin.Android runtime: Java.Lang.Object, the base of every bound type and of
+// every managed object handed to Java, and the few other bound Java types the binding names.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+    [Register ("java/lang/Object", DoNotGenerateAcw = true)]
+    public class Object : IJavaObject, IJavaPeerable
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
+
+        IntPtr handle;
+        int identity;
+        JniManagedPeerStates state;
+
+        /// <summary>A managed object made in C#: it gets a Java-side peer at once.</summary>
+        public Object ()
+        {
+            SetHandle (Jvm.CreatePeer (this), JniHandleOwnership.TransferLocalRef);
+        }
+
+        public Object (IntPtr handle, JniHandleOwnership transfer)
+        {
+            if (handle != IntPtr.Zero)
+                SetHandle (handle, transfer);
+        }
+
+        public IntPtr Handle => handle;
+
+        public JniObjectReference PeerReference => new JniObjectReference (handle);
+
+        public virtual JniPeerMembers JniPeerMembers => _members;
+
+        protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected virtual Type ThresholdType => _members.ManagedPeerType;
+
+        public int JniIdentityHashCode => identity;
+
+        JniManagedPeerStates IJavaPeerable.JniManagedPeerState => state;
+
+        protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+        {
+            handle = value;
+            identity = (int) value;
+            Jvm.RegisterPeer (value, this);
+            if (Jvm.Get (value) is IManagedPeer mp && mp.Peer == null)
+                mp.Peer = this;
+        }
+
+        public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+            => (T?) Jvm.GetObject (handle, typeof (T));
+
+        public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+            => (T?) Jvm.GetObject (handle, typeof (T));
+
+        public override string? ToString () => handle == IntPtr.Zero ? base.ToString () : Jvm.Get (handle) is IManagedPeer ? GetType ().FullName : Jvm.Get (handle)!.ToString ();
+
+        public void Dispose ()
+        {
+            Dispose (true);
+            GC.SuppressFinalize (this);
+        }
+
+        protected virtual void Dispose (bool disposing)
+        {
+        }
+
+        public void UnregisterFromRuntime () => Jvm.UnregisterPeer (handle, this);
+
+        void IJavaPeerable.Disposed () => Dispose (true);
+        void IJavaPeerable.DisposeUnlessReferenced () => Dispose (true);
+        void IJavaPeerable.Finalized () { }
+        void IJavaPeerable.SetJniIdentityHashCode (int value) => identity = value;
+        void IJavaPeerable.SetJniManagedPeerState (JniManagedPeerStates value) => state = value;
+        void IJavaPeerable.SetPeerReference (JniObjectReference reference) => SetHandle (reference.Handle, JniHandleOwnership.DoNotTransfer);
+    }
+
+    [Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
+    public class Throwable : System.Exception
+    {
+        public Throwable (string message) : base (message) { }
+    }
+
+    [Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+    public sealed class Integer : Object
+    {
+        public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+    }
+}
+
+namespace Java.IO
+{
+    [Register ("java/io/ByteArrayOutputStream", DoNotGenerateAcw = true)]
+    public class ByteArrayOutputStream : Java.Lang.Object
+    {
+        protected ByteArrayOutputStream (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+    }
+}
+
+namespace Java.Net
+{
+    [Register ("java/net/DatagramSocket", DoNotGenerateAcw = true)]
+    public class DatagramSocket : Java.Lang.Object
+    {
+        protected DatagramSocket (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+    }
+}
+
+namespace Java.Util.Concurrent
+{
+    [Register ("java/util/concurrent/Executor", "", "Java.Util.Concurrent.IExecutorInvoker")]
+    public interface IExecutor : IJavaObject, IJavaPeerable
+    {
+    }
+
+    [Register ("java/util/concurrent/ExecutorService", "", "Java.Util.Concurrent.IExecutorServiceInvoker")]
+    public interface IExecutorService : IExecutor
+    {
+    }
+
+    [Register ("java/util/concurrent/LinkedBlockingQueue", DoNotGenerateAcw = true)]
+    public class LinkedBlockingQueue : Java.Lang.Object
+    {
+        protected LinkedBlockingQueue (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+    }
+}
