@@ -100,15 +100,6 @@ namespace Java.IO
     }
 }
 
-namespace Java.Net
-{
-    [Register ("java/net/DatagramSocket", DoNotGenerateAcw = true)]
-    public class DatagramSocket : Java.Lang.Object
-    {
-        protected DatagramSocket (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-    }
-}
-
 namespace Java.Util.Concurrent
 {
     [Register ("java/util/concurrent/Executor", "", "Java.Util.Concurrent.IExecutorInvoker")]

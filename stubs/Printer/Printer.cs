@@ -27,7 +27,7 @@ public partial class Printer : IDisposable
 
     public Printer (int port = 0)
     {
-        responders = new List<Responder> { EscPos };
+        responders = new List<Responder> { Firmware, EscPos, Cpcl, Tspl, Zpl };
         listener = new TcpListener (IPAddress.Loopback, port);
         listener.Start ();
         _ = AcceptLoop ();

@@ -2,7 +2,7 @@
 // method sends its command and returns the printer, so calls chain.
 namespace net.cyredex
 {
-    public class CyreDex : BasePrinter
+    public partial class CyreDex : BasePrinter
     {
         const byte ESC = 0x1B, GS = 0x1D, LF = 0x0A;
 

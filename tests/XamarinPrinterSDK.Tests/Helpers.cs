@@ -37,6 +37,18 @@ class DataCallback : Java.Lang.Object, IDataCallback
     public void Receive (byte[]? data) => Data.Set (data);
 }
 
+class StrCallback : Java.Lang.Object, IStrCallback
+{
+    public readonly Received<string?> Text = new Received<string?> ();
+    public void Receive (string? str) => Text.Set (str);
+}
+
+class InfoCallback : Java.Lang.Object, IInfoCallback
+{
+    public readonly Received<Net.Cyredex.Model.PrinterInfo?> Info = new Received<Net.Cyredex.Model.PrinterInfo?> ();
+    public void Receive (Net.Cyredex.Model.PrinterInfo? info) => Info.Set (info);
+}
+
 static class Connections
 {
     /// <summary>An Ethernet connection to the printer stand-in, connected as an app connects it.</summary>
