@@ -95,6 +95,8 @@ namespace Android.Hardware.Usb
     public class UsbDevice : Java.Lang.Object
     {
         protected UsbDevice (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        public string? DeviceName => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "getDeviceName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
     }
 }
 

@@ -78,6 +78,27 @@ namespace Java.Lang
         void IJavaPeerable.SetPeerReference (JniObjectReference reference) => SetHandle (reference.Handle, JniHandleOwnership.DoNotTransfer);
     }
 
+    [Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
+    public interface IRunnable : IJavaObject, IJavaPeerable
+    {
+        [Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, Mono.Android")]
+        void Run ();
+    }
+
+    [Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
+    internal sealed class IRunnableInvoker : Object, IRunnable
+    {
+        delegate void Marshal_PP_V (IntPtr jnienv, IntPtr klass);
+
+        public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        static Delegate GetRunHandler () => (Marshal_PP_V) n_Run;
+
+        static void n_Run (IntPtr jnienv, IntPtr native__this) => GetObject<IRunnable> (native__this, JniHandleOwnership.DoNotTransfer)!.Run ();
+
+        public void Run () => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "run", "()V"));
+    }
+
     [Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
     public class Throwable : System.Exception
     {
@@ -105,11 +126,42 @@ namespace Java.Util.Concurrent
     [Register ("java/util/concurrent/Executor", "", "Java.Util.Concurrent.IExecutorInvoker")]
     public interface IExecutor : IJavaObject, IJavaPeerable
     {
+        [Register ("execute", "(Ljava/lang/Runnable;)V", "GetExecute_Ljava_lang_Runnable_Handler:Java.Util.Concurrent.IExecutorInvoker, Mono.Android")]
+        void Execute (Java.Lang.IRunnable? command);
     }
 
     [Register ("java/util/concurrent/ExecutorService", "", "Java.Util.Concurrent.IExecutorServiceInvoker")]
     public interface IExecutorService : IExecutor
     {
+    }
+
+    [Register ("java/util/concurrent/Executor", DoNotGenerateAcw = true)]
+    internal class IExecutorInvoker : Java.Lang.Object, IExecutor
+    {
+        delegate void Marshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+        public IExecutorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        static Delegate GetExecute_Ljava_lang_Runnable_Handler () => (Marshal_PPL_V) n_Execute;
+
+        static void n_Execute (IntPtr jnienv, IntPtr native__this, IntPtr native_command)
+        {
+            var __this = GetObject<IExecutor> (native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.Execute (GetObject<Java.Lang.IRunnable> (native_command, JniHandleOwnership.DoNotTransfer));
+        }
+
+        public unsafe void Execute (Java.Lang.IRunnable? command)
+        {
+            JValue* args = stackalloc JValue [1];
+            args [0] = new JValue (command);
+            JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "execute", "(Ljava/lang/Runnable;)V"), args);
+        }
+    }
+
+    [Register ("java/util/concurrent/ExecutorService", DoNotGenerateAcw = true)]
+    internal sealed class IExecutorServiceInvoker : IExecutorInvoker, IExecutorService
+    {
+        public IExecutorServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
     }
 
     [Register ("java/util/concurrent/LinkedBlockingQueue", DoNotGenerateAcw = true)]

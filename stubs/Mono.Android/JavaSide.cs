@@ -76,3 +76,85 @@ namespace java.util.concurrent
         }
     }
 }
+
+namespace android.os
+{
+    public class Bundle
+    {
+    }
+}
+
+namespace android.hardware.usb
+{
+    /// <summary>A USB device: its name, as the setting ANDROID_USB_DEVICES gives it.</summary>
+    public class UsbDevice
+    {
+        public UsbDevice (string name) { deviceName = name; }
+
+        readonly string deviceName;
+
+        public string getDeviceName () => deviceName;
+
+        public override string ToString () => $"UsbDevice[mName={deviceName}]";
+    }
+
+    /// <summary>
+    /// The USB host. There is no USB here: the setting ANDROID_USB_DEVICES ("name=host:port;...")
+    /// names the attached devices and the TCP address on this machine where each one's printer listens.
+    /// </summary>
+    public static class UsbManager
+    {
+        public static System.Collections.Generic.Dictionary<string, UsbDevice> getDeviceList ()
+        {
+            var devices = new System.Collections.Generic.Dictionary<string, UsbDevice> ();
+            foreach (var name in Hardware.Devices ("ANDROID_USB_DEVICES").Keys)
+                devices [name] = new UsbDevice (name);
+            return devices;
+        }
+
+        /// <summary>The device's bulk endpoints as one stream, or an IOException when it is not attached.</summary>
+        public static System.IO.Stream openDevice (UsbDevice device) => Hardware.Open ("ANDROID_USB_DEVICES", device.getDeviceName ());
+    }
+}
+
+namespace android.bluetooth
+{
+    /// <summary>
+    /// The Bluetooth adapter. There is no radio here: the setting ANDROID_BLUETOOTH_DEVICES
+    /// ("address=host:port;...") names the bonded devices and where each one's printer listens.
+    /// </summary>
+    public static class BluetoothAdapter
+    {
+        public static System.Collections.Generic.ICollection<string> getBondedDevices () => Hardware.Devices ("ANDROID_BLUETOOTH_DEVICES").Keys;
+
+        /// <summary>An RFCOMM link to the device, or an IOException when it can't be reached.</summary>
+        public static System.IO.Stream connect (string address) => Hardware.Open ("ANDROID_BLUETOOTH_DEVICES", address.ToUpperInvariant ());
+    }
+}
+
+namespace android
+{
+    static class Hardware
+    {
+        internal static System.Collections.Generic.Dictionary<string, string> Devices (string setting)
+        {
+            var map = new System.Collections.Generic.Dictionary<string, string> ();
+            foreach (var entry in (Environment.GetEnvironmentVariable (setting) ?? "").Split (';', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)) {
+                int eq = entry.IndexOf ('=');
+                if (eq > 0)
+                    map [entry.Substring (0, eq)] = entry.Substring (eq + 1);
+            }
+            return map;
+        }
+
+        internal static System.IO.Stream Open (string setting, string name)
+        {
+            if (!Devices (setting).TryGetValue (name, out var address))
+                throw new System.IO.IOException ($"no device {name}");
+            int colon = address.LastIndexOf (':');
+            var client = new System.Net.Sockets.TcpClient { NoDelay = true };
+            client.Connect (address.Substring (0, colon), int.Parse (address.Substring (colon + 1)));
+            return client.GetStream ();
+        }
+    }
+}

@@ -248,6 +248,10 @@ namespace Java.Interop
 
         internal static object? Invoke (object? target, Type type, string name, string sig, void* args)
         {
+            if (target is Action run && name == "run") {
+                run ();         // a java.lang.Runnable is a C# Action on the Java side
+                return null;
+            }
             var m = FindMethod (target?.GetType () ?? type, name, sig);
             return Call (m, m.IsStatic ? null : target, ReadArgs (m, args));
         }
@@ -322,10 +326,12 @@ namespace Java.Interop
         internal static IntPtr CreatePeer (Java.Lang.Object managed)
         {
             object javaSide;
-            var iface = managed.GetType ().GetInterfaces ()
+            var ifaces = managed.GetType ().GetInterfaces ()
                 .Select (i => i.GetCustomAttribute<RegisterAttribute> (false))
                 .Select (r => r == null ? null : FindClass (r.Name))
-                .FirstOrDefault (t => t != null && t.IsInterface);
+                .Where (t => t != null && t.IsInterface).ToList ();
+            // The most derived one: an ExecutorService rather than the Executor it extends.
+            var iface = ifaces.FirstOrDefault (t => !ifaces.Any (u => u != t && t!.IsAssignableFrom (u)));
             if (iface != null) {
                 var proxy = DispatchProxy.Create (iface, typeof (ManagedProxy));
                 ((ManagedProxy) proxy).Peer = managed;

@@ -16,6 +16,7 @@ public partial class Printer : IDisposable
     readonly MemoryStream received = new MemoryStream ();
     readonly List<Responder> responders;
     readonly CancellationTokenSource stop = new CancellationTokenSource ();
+    readonly List<TcpClient> clients = new List<TcpClient> ();
 
     /// <summary>Each chunk as it arrives.</summary>
     public event Action<byte[]>? Data;
@@ -70,8 +71,17 @@ public partial class Printer : IDisposable
 
     async Task Serve (TcpClient client)
     {
-        using var c = client;
-        var stream = c.GetStream ();
+        lock (clients) clients.Add (client);
+        try {
+            await Receive (client.GetStream ());
+        } finally {
+            lock (clients) clients.Remove (client);
+            client.Dispose ();
+        }
+    }
+
+    async Task Receive (NetworkStream stream)
+    {
         var buffer = new byte [4096];
         var pending = new List<byte> ();
         while (true) {
@@ -115,6 +125,24 @@ public partial class Printer : IDisposable
         // A query may be split across chunks: the unanswered tail is scanned again with what comes next.
         pending.RemoveRange (0, Math.Max (end, buf.Length - 64));
         return replies.ToArray ();
+    }
+
+    /// <summary>Sends data to every connected host, as a printer does unasked.</summary>
+    public void Send (byte[] data)
+    {
+        lock (clients)
+            foreach (var c in clients)
+                c.GetStream ().Write (data);
+    }
+
+    /// <summary>Drops every connection, as a printer that is switched off.</summary>
+    public void DropConnections ()
+    {
+        lock (clients) {
+            foreach (var c in clients)
+                c.Client.Close ();
+            clients.Clear ();
+        }
     }
 
     static bool At (byte[] buf, int i, params byte[] prefix)

@@ -1,7 +1,15 @@
 // Replacement of the printer SDK's Java library (net.cyredex): the entry point, which makes the
 // connections and runs the SDK's callbacks on the main thread and its work in the background.
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using android.bluetooth;
 using android.content;
+using android.hardware.usb;
 using java.util.concurrent;
+using net.cyredex.cyredexface;
 using net.cyredex.dev;
 
 namespace net.cyredex
@@ -31,6 +39,9 @@ namespace net.cyredex
         public static ExecutorService backgroundThreadExecutor = new BackgroundExecutor ();
 
         static Context appCtx;
+        static bool logging;
+        static volatile bool findingBle;
+        static readonly List<IDeviceConnection> devices = new List<IDeviceConnection> ();
 
         public static void init (Context appContext)
         {
@@ -39,22 +50,97 @@ namespace net.cyredex
 
         public static Context getAppCtx () => appCtx;
 
-        public static IDeviceConnection createDevice (int deviceType)
+        public static string GetCopyRight () => "net.cyredex printer SDK " + typeof (POSConnect).Assembly.GetName ().Version;
+
+        public static void openLog (bool isOpen) => logging = isOpen;
+
+        internal static void log (string message)
         {
-            switch (deviceType) {
-            case DEVICE_TYPE_ETHERNET:
-                return new EthernetPort ();
-            default:
-                return null;
-            }
+            if (logging)
+                System.Console.WriteLine ("net.cyredex: " + message);
         }
 
-        /// <summary>Picks the port type from the form of deviceInfo, then connects it.</summary>
+        public static IDeviceConnection createDevice (int deviceType)
+        {
+            IDeviceConnection device = deviceType switch {
+                DEVICE_TYPE_USB => new UsbPort (),
+                DEVICE_TYPE_BLUETOOTH => new BluetoothPort (),
+                DEVICE_TYPE_ETHERNET => new EthernetPort (),
+                DEVICE_TYPE_SERIAL => new SerialPort (),
+                DEVICE_TYPE_NFC => new NfcPort (),
+                _ => throw new System.ArgumentException ($"unknown device type {deviceType}"),
+            };
+            lock (devices)
+                devices.Add (device);
+            return device;
+        }
+
+        /// <summary>
+        /// Picks the port type from the form of deviceInfo (a Bluetooth address, an attached USB
+        /// device's name, "ip[:port]", a serial device path), then connects it.
+        /// </summary>
         public static IDeviceConnection connect (string deviceInfo, IConnectListener listener)
         {
-            var connection = createDevice (DEVICE_TYPE_ETHERNET);
+            string host = deviceInfo.Split (':') [0];
+            int type = Regex.IsMatch (deviceInfo, "^[0-9A-Fa-f]{2}(:[0-9A-Fa-f]{2}){5}$") ? DEVICE_TYPE_BLUETOOTH
+                : UsbManager.getDeviceList ().ContainsKey (deviceInfo) ? DEVICE_TYPE_USB
+                : IPAddress.TryParse (host, out _) ? DEVICE_TYPE_ETHERNET
+                : deviceInfo.StartsWith ('/') ? DEVICE_TYPE_SERIAL
+                : DEVICE_TYPE_USB;
+            var connection = createDevice (type);
             connection.connect (deviceInfo, listener);
             return connection;
+        }
+
+        /// <summary>The names of the attached USB devices.</summary>
+        public static List<string> getUsbDevices (Context context) => UsbManager.getDeviceList ().Keys.ToList ();
+
+        public static List<UsbDevice> getUsbDevice (Context context) => UsbManager.getDeviceList ().Values.ToList ();
+
+        /// <summary>The machine's serial device paths.</summary>
+        public static List<string> getSerialPort ()
+        {
+            var ports = new List<string> ();
+            foreach (var pattern in new[] { "ttyS*", "ttyUSB*", "ttyACM*" })
+                if (Directory.Exists ("/dev"))
+                    ports.AddRange (Directory.GetFiles ("/dev", pattern).OrderBy (p => p));
+            return ports;
+        }
+
+        /// <summary>
+        /// Finds the printers of a type ("USB", "BLUETOOTH" or "SERIAL") and hands each one's
+        /// connect info to callback; a Bluetooth search runs until done or endFindBle.
+        /// </summary>
+        public static void findPrinters (string type, IStrCallback callback)
+        {
+            List<string> found = type?.ToUpperInvariant () switch {
+                "USB" => getUsbDevices (appCtx),
+                "BLUETOOTH" => BluetoothAdapter.getBondedDevices ().ToList (),
+                "SERIAL" => getSerialPort (),
+                _ => throw new System.ArgumentException ($"unknown printer type {type}"),
+            };
+            findingBle = true;
+            backgroundThreadExecutor.execute (() => {
+                foreach (var info in found) {
+                    if (type.ToUpperInvariant () == "BLUETOOTH" && !findingBle)
+                        return;
+                    mainThreadExecutor.execute (() => callback.receive (info));
+                }
+            });
+        }
+
+        public static void endFindBle () => findingBle = false;
+
+        /// <summary>Closes every connection made and forgets the context.</summary>
+        public static void exit ()
+        {
+            endFindBle ();
+            lock (devices) {
+                foreach (var d in devices)
+                    d.close ();
+                devices.Clear ();
+            }
+            appCtx = null;
         }
 
         sealed class MainThreadExecutor : Executor

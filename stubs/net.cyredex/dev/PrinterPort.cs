@@ -18,6 +18,9 @@ namespace net.cyredex.dev
         protected IConnectListener listener;
         IStatusCallback sendCallback;
         Thread sender;
+        volatile bool reading;
+        bool transaction;
+        readonly System.Collections.Generic.List<byte[]> held = new System.Collections.Generic.List<byte[]> ();
 
         static readonly object Close = new object ();
 
@@ -72,6 +75,7 @@ namespace net.cyredex.dev
         {
             var l = listener;
             var info = connectInfo;
+            POSConnect.log ($"{info}: {code} {msg}");
             if (l != null)
                 POSConnect.mainThreadExecutor.execute (() => l.onStatus (code, info, msg));
         }
@@ -109,10 +113,18 @@ namespace net.cyredex.dev
             }
         }
 
+        /// <summary>Queues data for the sender; in a transaction, holds it until transactionPrint.</summary>
         public void sendData (byte[] data)
         {
-            if (data != null)
-                queue.put (data.Clone ());
+            if (data == null)
+                return;
+            lock (held) {
+                if (transaction) {
+                    held.Add ((byte[]) data.Clone ());
+                    return;
+                }
+            }
+            queue.put (data.Clone ());
         }
 
         public void sendData (IList datas)
@@ -164,15 +176,47 @@ namespace net.cyredex.dev
 
         public void readData (IDataCallback callback) => readData (3000, callback);
 
-        public virtual void startReadLoop (IDataCallback callback) { }
+        /// <summary>Hands each chunk the printer sends to callback, until stopReadLoop or the link closes.</summary>
+        public void startReadLoop (IDataCallback callback)
+        {
+            reading = true;
+            POSConnect.backgroundThreadExecutor.execute (() => {
+                while (reading && mIsOpen) {
+                    var data = readSync (200);
+                    if (data != null)
+                        POSConnect.mainThreadExecutor.execute (() => callback.receive (data));
+                }
+            });
+        }
 
-        public virtual void stopReadLoop () { }
+        public void stopReadLoop () => reading = false;
 
-        public virtual void setTransaction (bool isOpen) { }
+        public void setTransaction (bool isOpen)
+        {
+            lock (held)
+                transaction = isOpen;
+        }
 
-        public virtual bool transactionPrint () => false;
+        /// <summary>Sends what the transaction holds, now; true when all of it was written.</summary>
+        public bool transactionPrint ()
+        {
+            byte[][] data;
+            lock (held) {
+                data = held.ToArray ();
+                held.Clear ();
+            }
+            flush ();
+            bool ok = mIsOpen;
+            foreach (var d in data)
+                ok = ok && Write (d, 0, d.Length).getCode () == POSConnect.CONNECT_SUCCESS;
+            return ok;
+        }
 
-        public virtual void clearTransaction () { }
+        public void clearTransaction ()
+        {
+            lock (held)
+                held.Clear ();
+        }
 
         public void clearInput ()
         {

@@ -6,12 +6,17 @@ namespace net.cyredex.model
     {
         readonly int code;
         readonly string msg;
+        readonly byte[] data;
 
-        public ReturnMessage (int code, string msg)
+        public ReturnMessage (int code, string msg, byte[] data = null)
         {
             this.code = code;
             this.msg = msg;
+            this.data = data;
         }
+
+        /// <summary>What a read brought, or null.</summary>
+        public byte[] getData () => data;
 
         public int getCode () => code;
 
