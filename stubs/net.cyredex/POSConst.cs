@@ -6,5 +6,6 @@ namespace net.cyredex
     {
         public const int CUT_ALL = 0;
         public const int CUT_HALF = 1;
+        public const int STS_UNKNOWN = -1;
     }
 }
