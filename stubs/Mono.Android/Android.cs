@@ -80,15 +80,6 @@ namespace Android.OS
     }
 }
 
-namespace Android.Graphics
-{
-    [Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
-    public sealed class Bitmap : Java.Lang.Object
-    {
-        public Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-    }
-}
-
 namespace Android.Hardware.Usb
 {
     [Register ("android/hardware/usb/UsbDevice", DoNotGenerateAcw = true)]
