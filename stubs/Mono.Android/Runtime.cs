@@ -275,10 +275,9 @@ namespace Java.Interop
             public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
                 => new JniObjectReference (Jvm.Construct (members.JniPeerTypeName, constructorSignature, parameters));
 
+            /// <summary>The Java constructor ran in StartCreateInstance: nothing is left to do.</summary>
             public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                if (Self (self) is IManagedPeer mp)
-                    mp.Peer = self;
             }
 
             public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
