@@ -88,6 +88,8 @@ namespace Java.Lang
     public sealed class Integer : Object
     {
         public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        public Integer (int value) : base (Jvm.HandleOf (new java.lang.Integer (value)), JniHandleOwnership.TransferLocalRef) { }
     }
 }
 
@@ -97,6 +99,10 @@ namespace Java.IO
     public class ByteArrayOutputStream : Java.Lang.Object
     {
         protected ByteArrayOutputStream (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        public ByteArrayOutputStream () : base (Jvm.HandleOf (new java.io.ByteArrayOutputStream ()), JniHandleOwnership.TransferLocalRef) { }
+
+        public byte[] ToByteArray () => ((java.io.ByteArrayOutputStream) Jvm.Get (Handle)!).toByteArray ();
     }
 }
 

@@ -76,3 +76,21 @@ namespace java.util.concurrent
         }
     }
 }
+
+namespace java.lang
+{
+    /// <summary>A boxed int, as java.lang's.</summary>
+    public sealed class Integer
+    {
+        readonly int value;
+
+        public Integer (int value)
+        {
+            this.value = value;
+        }
+
+        public int intValue () => value;
+
+        public override string ToString () => value.ToString ();
+    }
+}

@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Java.Interop;
 
@@ -74,7 +75,17 @@ namespace Android.Runtime
 
         public static IntPtr NewArray (string[]? array) => Jvm.HandleOf (array?.Clone ());
 
-        public static IntPtr NewArray<T> (T[]? array) => Jvm.HandleOf (array?.Select (e => e is IJavaObject o ? Jvm.Get (o.Handle) : e).ToArray ());
+        /// <summary>A Java array of the Java-side type of its elements (java.lang.Integer[] for Java.Lang.Integer[]).</summary>
+        public static IntPtr NewArray<T> (T[]? array)
+        {
+            if (array == null)
+                return IntPtr.Zero;
+            var name = typeof (T).GetCustomAttribute<RegisterAttribute> (false)?.Name;
+            var java = Array.CreateInstance ((name == null ? null : Jvm.FindClass (name)) ?? typeof (object), array.Length);
+            for (int i = 0; i < array.Length; i++)
+                java.SetValue (array [i] is IJavaObject o ? Jvm.Get (o.Handle) : array [i], i);
+            return Jvm.HandleOf (java);
+        }
 
         public static Array? GetArray (IntPtr handle, JniHandleOwnership transfer, Type? elementType)
         {
