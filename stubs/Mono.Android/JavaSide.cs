@@ -158,3 +158,21 @@ namespace android
         }
     }
 }
+
+namespace java.lang
+{
+    /// <summary>A boxed int, as java.lang's.</summary>
+    public sealed class Integer
+    {
+        readonly int value;
+
+        public Integer (int value)
+        {
+            this.value = value;
+        }
+
+        public int intValue () => value;
+
+        public override string ToString () => value.ToString ();
+    }
+}
