@@ -3,12 +3,8 @@ namespace PrinterStandIn;
 
 public partial class Printer
 {
-    // What ~HS reports (named for ZPL: another language's state may live in its own file).
-    public bool ZplPaperOut { get; set; }
-    public bool ZplPaused { get; set; }
-    public bool ZplHeadOpen { get; set; }
-    public bool ZplRibbonOut { get; set; }
-    public int ZplLabelsRemaining { get; set; }
+    /// <summary>With PaperOut, Paused, CoverOpen and OutOfRibbon, what ~HS reports.</summary>
+    public int LabelsRemaining { get; set; }
 
     byte[]? Zpl (byte[] buf, int i, out int length)
     {
@@ -20,8 +16,8 @@ public partial class Printer
         static string F (bool flag) => flag ? "1" : "0";
         const string STX = "\u0002", END = "\u0003\r\n";
         return System.Text.Encoding.ASCII.GetBytes (
-            $"{STX}030,{F (ZplPaperOut)},{F (ZplPaused)},1218,000,0,0,0,000,0,0,0{END}" +
-            $"{STX}001,0,{F (ZplHeadOpen)},{F (ZplRibbonOut)},0,2,6,0,{ZplLabelsRemaining:D8},1,000{END}" +
+            $"{STX}030,{F (PaperOut)},{F (Paused)},1218,000,0,0,0,000,0,0,0{END}" +
+            $"{STX}001,0,{F (CoverOpen)},{F (OutOfRibbon)},0,2,6,0,{LabelsRemaining:D8},1,000{END}" +
             $"{STX}1234,0{END}");
     }
 }

@@ -71,7 +71,7 @@ public class CpclTests
     [Fact]
     public void QueriesBringBackThePrinterState ()
     {
-        using var printer = new Printer { CpclPaperOut = true, CpclLatchOpen = true, BluetoothAddress = "DC:0D:30:12:34:56" };
+        using var printer = new Printer { PaperOut = true, CoverOpen = true, BluetoothAddress = "DC:0D:30:12:34:56" };
         var cpcl = new CPCLPrinter (Connections.Ethernet (printer));
 
         var status = new StatusCallback ();

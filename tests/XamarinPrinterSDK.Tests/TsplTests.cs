@@ -84,7 +84,7 @@ public class TsplTests
     [Fact]
     public void QueriesBringBackThePrintersState ()
     {
-        using var printer = new Printer { HeadOpened = true, OutOfPaper = true, ModelName = "TL-80" };
+        using var printer = new Printer { CoverOpen = true, PaperOut = true, Model = "TL-80" };
         var tspl = new TSPLPrinter (Connections.Ethernet (printer));
 
         var status = new StatusCallback ();
@@ -95,7 +95,7 @@ public class TsplTests
         tspl.GetPrinterModel (model);
         Assert.Equal ("TL-80", model.Text.Wait ());
 
-        printer.HeadOpened = false;
+        printer.CoverOpen = false;
         var printed = new StatusCallback ();
         tspl.Cls ().PrintWithResponse (2, 3000, printed);
         Assert.Equal (0x04, printed.Status.Wait ());

@@ -97,14 +97,14 @@ public class ZplTests
     [Fact]
     public void StatusComesBackFromThePrintersHostStatus ()
     {
-        using var printer = new Printer { ZplPaperOut = true, ZplHeadOpen = true, ZplLabelsRemaining = 3 };
+        using var printer = new Printer { PaperOut = true, CoverOpen = true, LabelsRemaining = 3 };
         var zpl = new ZPLPrinter (Connections.Ethernet (printer));
 
         Assert.Equal (0x04 | 0x01 | 0x20, Status (zpl));   // paper out, head open, printing
 
-        printer.ZplPaperOut = printer.ZplHeadOpen = false;
-        printer.ZplLabelsRemaining = 0;
-        printer.ZplPaused = printer.ZplRibbonOut = true;
+        printer.PaperOut = printer.CoverOpen = false;
+        printer.LabelsRemaining = 0;
+        printer.Paused = printer.OutOfRibbon = true;
         Assert.Equal (0x10 | 0x08, Status (zpl));          // paused, ribbon out
         Assert.Contains ("~HS~HS", Encoding.ASCII.GetString (printer.Received));
     }
