@@ -74,6 +74,8 @@ namespace Android.Runtime
 
         public static IntPtr NewArray (string[]? array) => Jvm.HandleOf (array?.Clone ());
 
+        public static IntPtr NewArray (int[]? array) => Jvm.HandleOf (array?.Clone ());
+
         public static IntPtr NewArray<T> (T[]? array) => Jvm.HandleOf (array?.Select (e => e is IJavaObject o ? Jvm.Get (o.Handle) : e).ToArray ());
 
         public static Array? GetArray (IntPtr handle, JniHandleOwnership transfer, Type? elementType)
