@@ -1,7 +1,9 @@
 // Replacement of the printer SDK's Java library (net.cyredex): labels in CPCL. initializePrinter
 // starts a label with its "!" header, each builder method adds its command line to the label and
 // returns the printer, and addPrint ends the label with PRINT and sends it. Queries go out at once.
+using android.graphics;
 using net.cyredex.cyredexface;
+using net.cyredex.model;
 
 namespace net.cyredex
 {
@@ -89,6 +91,31 @@ namespace net.cyredex
 
         /// <summary>Inverts what lies under the line (x, y)-(xend, yend), width dots wide.</summary>
         public CPCLPrinter addInverseLine (int x, int y, int xend, int yend, int width) => Add ($"INVERSE-LINE {x} {y} {xend} {yend} {width}");
+
+        /// <summary>The picture width dots wide (black and white by AlgorithmType.Threshold, the default).</summary>
+        public CPCLPrinter addCGraphics (int x, int y, int width, Bitmap bmp) => addCGraphics (x, y, width, bmp, AlgorithmType.Threshold);
+
+        /// <summary>
+        /// "CG widthBytes height x y" and the raster as binary bytes, a row after another, a 1 bit
+        /// printing a dot.
+        /// </summary>
+        public CPCLPrinter addCGraphics (int x, int y, int width, Bitmap bmp, AlgorithmType algorithmType)
+        {
+            var r = Raster.of (bmp, width, algorithmType);
+            label.Write (string2Bytes ($"CG {r.widthBytes} {r.height} {x} {y} "));
+            label.Write (r.data);
+            return Add ("");        // the line's CR LF
+        }
+
+        /// <summary>The picture width dots wide (black and white by AlgorithmType.Threshold, the default).</summary>
+        public CPCLPrinter addEGraphics (int x, int y, int width, Bitmap bmp) => addEGraphics (x, y, width, bmp, AlgorithmType.Threshold);
+
+        /// <summary>"EG widthBytes height x y" and the same raster as two hex digits a byte.</summary>
+        public CPCLPrinter addEGraphics (int x, int y, int width, Bitmap bmp, AlgorithmType algorithmType)
+        {
+            var r = Raster.of (bmp, width, algorithmType);
+            return Add ($"EG {r.widthBytes} {r.height} {x} {y} {Convert.ToHexString (r.data)}");
+        }
 
         /// <summary>Print speed, 0 (slowest) to 5.</summary>
         public CPCLPrinter addSpeed (int level) => Add ($"SPEED {level}");

@@ -2,8 +2,12 @@
 // appends its command line (ending in CR LF) to the label being built and returns the printer, so
 // calls chain; print sends the label with its PRINT line. The queries ask the printer at once.
 using System.Globalization;
+using System.IO.Compression;
 using System.Text;
+using android.graphics;
+using android.graphics.pdf;
 using net.cyredex.cyredexface;
+using net.cyredex.model;
 
 namespace net.cyredex
 {
@@ -16,6 +20,8 @@ namespace net.cyredex
         static readonly byte[] STATUS_QUERY = { 0x1B, (byte) '!', (byte) '?' };
         /// <summary>~!T: the model name back.</summary>
         static readonly byte[] MODEL_QUERY = Encoding.ASCII.GetBytes ("~!T");
+        /// <summary>The binding's TSPLConst.BMP_MODE_OVERWRITE and _OVERWRITE_C: a compressed mode is its plain mode + 3.</summary>
+        const int BMP_MODE_OVERWRITE = 0, BMP_MODE_OVERWRITE_C = 3;
 
         readonly MemoryStream label = new MemoryStream ();
         string printerModel;
@@ -156,6 +162,58 @@ namespace net.cyredex
 
         /// <summary>A BMP file already in the printer's memory.</summary>
         public TSPLPrinter putBmp (int x, int y, string fileName) => Command ("PUTBMP", x, y, Quote (fileName));
+
+        /// <summary>The picture width dots wide, black and white by AlgorithmType.Threshold (the default).</summary>
+        public TSPLPrinter bitmap (int x, int y, int mode, int width, Bitmap bmp) => bitmap (x, y, mode, width, bmp, AlgorithmType.Threshold);
+
+        /// <summary>mode is a TSPLConst.BMP_MODE_*; a _C mode sends the data compressed.</summary>
+        public TSPLPrinter bitmap (int x, int y, int mode, int width, Bitmap bmp, AlgorithmType algorithmType)
+            => Picture (x, y, mode, Raster.of (bmp, width, algorithmType));
+
+        /// <summary>The same in the compressed form of mode (TSPLConst.BMP_MODE_OR and BMP_MODE_OR_C both give BMP_MODE_OR_C).</summary>
+        public TSPLPrinter bitmapCompression (int x, int y, int mode, int width, Bitmap bmp, AlgorithmType algorithmType)
+            => Picture (x, y, mode % BMP_MODE_OVERWRITE_C + BMP_MODE_OVERWRITE_C, Raster.of (bmp, width, algorithmType));
+
+        /// <summary>A picture file (PNG, JPEG, ...) in base64, pageWidth dots wide.</summary>
+        public TSPLPrinter bitmapBase64 (int x, int y, int mode, int pageWidth, string base64String, AlgorithmType algorithmType)
+        {
+            var bytes = FromBase64 (base64String);
+            return bitmap (x, y, mode, pageWidth, BitmapFactory.decodeByteArray (bytes, 0, bytes.Length), algorithmType);
+        }
+
+        /// <summary>Every page of the PDF in base64, pageWidth dots wide, one below the other from x, y.</summary>
+        public void pdfBase64 (int x, int y, int pageWidth, string base64String, AlgorithmType algorithmType)
+        {
+            var pdf = new PdfRenderer (FromBase64 (base64String));
+            for (int i = 0; i < pdf.getPageCount (); i++) {
+                var page = Raster.of (pdf.renderPage (i, pageWidth), pageWidth, algorithmType);
+                Picture (x, y, BMP_MODE_OVERWRITE, page);
+                y += page.height;
+            }
+        }
+
+        static byte[] FromBase64 (string base64String) => string.IsNullOrEmpty (base64String)
+            ? throw new ArgumentException ("empty base64") : Convert.FromBase64String (base64String);
+
+        /// <summary>
+        /// "BITMAP x,y,widthBytes,height,mode," and the rows, where TSPL takes a 0 bit for a dot. A
+        /// compressed mode (3 to 5) sends the rows zlib-compressed, their length before them.
+        /// </summary>
+        TSPLPrinter Picture (int x, int y, int mode, Raster r)
+        {
+            var data = r.data.Select (b => (byte) ~b).ToArray ();
+            addEleComma ($"BITMAP {x},{y},{r.widthBytes},{r.height},{mode}");
+            if (mode >= BMP_MODE_OVERWRITE_C) {
+                var zipped = new MemoryStream ();
+                using (var z = new ZLibStream (zipped, CompressionLevel.Optimal))
+                    z.Write (data);
+                data = zipped.ToArray ();
+                addEleComma (data.Length);
+            }
+            addBytes (data);
+            addEleLast ("");
+            return this;
+        }
 
         /// <summary>The model the printer is taken to be; kept as given.</summary>
         public TSPLPrinter setPrinterModel (string model)
