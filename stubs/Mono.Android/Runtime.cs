@@ -75,13 +75,13 @@ namespace Android.Runtime
 
         public static IntPtr NewArray (string[]? array) => Jvm.HandleOf (array?.Clone ());
 
-        /// <summary>A Java array of the Java-side type of its elements (java.lang.Integer[] for Java.Lang.Integer[]).</summary>
+        /// <summary>A Java array of the Java-side type of its elements (java.lang.Integer[] for Java.Lang.Integer[], int[] for int[]).</summary>
         public static IntPtr NewArray<T> (T[]? array)
         {
             if (array == null)
                 return IntPtr.Zero;
             var name = typeof (T).GetCustomAttribute<RegisterAttribute> (false)?.Name;
-            var java = Array.CreateInstance ((name == null ? null : Jvm.FindClass (name)) ?? typeof (object), array.Length);
+            var java = Array.CreateInstance (name == null ? typeof (T) : Jvm.FindClass (name) ?? typeof (object), array.Length);
             for (int i = 0; i < array.Length; i++)
                 java.SetValue (array [i] is IJavaObject o ? Jvm.Get (o.Handle) : array [i], i);
             return Jvm.HandleOf (java);
