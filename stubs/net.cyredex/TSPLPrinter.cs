@@ -13,8 +13,6 @@ namespace net.cyredex
 {
     public class TSPLPrinter : BasePrinter
     {
-        /// <summary>What a status query gives when no answer comes: the binding's POSConst.STS_UNKNOWN.</summary>
-        const int STS_UNKNOWN = -1;
         const int TIMEOUT = 3000;
         /// <summary>ESC ! ?: one byte back, a bit a condition (0 = ready).</summary>
         static readonly byte[] STATUS_QUERY = { 0x1B, (byte) '!', (byte) '?' };
@@ -247,8 +245,8 @@ namespace net.cyredex
 
         public void printerStatus (IStatusCallback callback) => printerStatus (TIMEOUT, callback);
 
-        /// <summary>The status byte (bit 0 head open, 1 paper jam, 2 out of paper, 3 out of ribbon, 4 pause, ...), or STS_UNKNOWN.</summary>
-        static int Status (byte[] answer) => answer == null ? STS_UNKNOWN : answer [0];
+        /// <summary>The status byte (bit 0 head open, 1 paper jam, 2 out of paper, 3 out of ribbon, 4 pause, ...), or POSConst.STS_UNKNOWN.</summary>
+        static int Status (byte[] answer) => answer == null ? POSConst.STS_UNKNOWN : answer [0];
 
         /// <summary>The model name the printer gives, or null when it gives none.</summary>
         public void getPrinterModel (IStrCallback callback)
