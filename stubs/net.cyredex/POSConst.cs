@@ -8,6 +8,10 @@ namespace net.cyredex
         public const int ALIGNMENT_CENTER = 1;
         public const int ALIGNMENT_RIGHT = 2;
 
+        public const int BMP_NORMAL = 0;
+        public const int BMP_WIDTH_DOUBLE = 1;
+        public const int BMP_HEIGHT_DOUBLE = 2;
+
         public const int BCS_Code128 = 73;
 
         public const int CODE_PAGE_SIMPLIFIED_CHINESE = 256;

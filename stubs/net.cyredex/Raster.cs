@@ -26,10 +26,7 @@ namespace net.cyredex
         /// <summary>The bitmap scaled to width dots (its own width when width &lt;= 0), in black and white.</summary>
         public static Raster of (Bitmap bitmap, int width, AlgorithmType algorithm)
         {
-            if (bitmap == null)
-                throw new ArgumentException ("no picture");
-            if (width > 0 && width != bitmap.getWidth ())
-                bitmap = Bitmap.createScaledBitmap (bitmap, width, Math.Max (1, bitmap.getHeight () * width / bitmap.getWidth ()), true);
+            bitmap = Scaled (bitmap, width);
             var r = new Raster (bitmap.getWidth (), bitmap.getHeight ());
             var grey = new float [r.width * r.height];
             for (int y = 0; y < r.height; y++)
@@ -54,6 +51,30 @@ namespace net.cyredex
             return r;
         }
 
+        /// <summary>The bitmap scaled to width dots (its own width when width &lt;= 0), a dot where dot (argb) holds.</summary>
+        public static Raster where (Bitmap bitmap, int width, Func<int, bool> dot)
+        {
+            bitmap = Scaled (bitmap, width);
+            var r = new Raster (bitmap.getWidth (), bitmap.getHeight ());
+            for (int y = 0; y < r.height; y++)
+                for (int x = 0; x < r.width; x++)
+                    if (dot (bitmap.getPixel (x, y)))
+                        r.data [y * r.widthBytes + x / 8] |= (byte) (0x80 >> (x % 8));
+            return r;
+        }
+
+        static Bitmap Scaled (Bitmap bitmap, int width)
+        {
+            if (bitmap == null)
+                throw new ArgumentException ("no picture");
+            if (width > 0 && width != bitmap.getWidth ())
+                bitmap = Bitmap.createScaledBitmap (bitmap, width, Math.Max (1, bitmap.getHeight () * width / bitmap.getWidth ()), true);
+            return bitmap;
+        }
+
+        /// <summary>Whether the dot at x, y is black; false outside the picture.</summary>
+        public bool dot (int x, int y) => x < width && y < height && (data [y * widthBytes + x / 8] & (0x80 >> (x % 8))) != 0;
+
         static void Spread (float[] grey, int width, int height, int x, int y, float error)
         {
             if (x >= 0 && x < width && y < height)
@@ -61,7 +82,7 @@ namespace net.cyredex
         }
 
         /// <summary>Luma over white paper, 0 (black) to 255 (white).</summary>
-        static float Grey (int argb)
+        internal static float Grey (int argb)
         {
             float a = ((argb >> 24) & 0xFF) / 255f;
             float luma = 0.299f * ((argb >> 16) & 0xFF) + 0.587f * ((argb >> 8) & 0xFF) + 0.114f * (argb & 0xFF);

@@ -116,6 +116,31 @@ public class PictureTests
     }
 
     [Fact]
+    public void EscPosPrintsTheRasterInEachFormAndStoresNVImages ()
+    {
+        using var printer = new Printer ();
+        var path = System.IO.Path.GetTempFileName ();
+        File.WriteAllBytes (path, Convert.FromBase64String (SamplePng ()));
+        var gapped = Bitmap.CreateBitmap ("#.##.....#..........".Select (c => c == '#' ? unchecked ((int) 0xFF000000) : -1).ToArray (), 10, 2, Bitmap.Config.Argb8888)!;
+        var twoColour = Bitmap.CreateBitmap (new[] { unchecked ((int) 0xFF000000), unchecked ((int) 0xFFFF0000) }, 2, 1, Bitmap.Config.Argb8888)!;
+        new CyreDex (Connections.Ethernet (printer)).PrintBitmap (path, POSConst.AlignmentCenter, 10)!
+            .PrintBitmapCompress (gapped, POSConst.AlignmentLeft, 10, POSConst.BmpHeightDouble)!
+            .SelectBitmapModel (POSConst.SingleDensity8, 10, Sample ())!
+            .PrintTwoColorBitmap (twoColour, POSConst.AlignmentLeft, 2, POSConst.BmpNormal, POSConst.ColorRed)!
+            .DownloadNVImage (new List<Bitmap> { Sample () }, 10)!
+            .PrintNVImage (1, POSConst.BmpNormal)!
+            .ClearNVImage ();
+        File.Delete (path);
+
+        var columns = Latin1 (new byte[] { 0x80, 0, 0x80, 0x80, 0, 0, 0, 0, 0, 0xC0 });
+        Assert.Equal ($"\u001Ba\u0001\u001Dv0\0\u0002\0\u0002\0{Latin1 (Dots)}"
+            + "\u001Ba\0\u001Dv0\u0002\u0002\0\u0001\0\u00B0\u0040\u001BJ\u0002"
+            + $"\u001B3\u0018\u001B*\0\u000A\0{columns}\n\u001B2"
+            + "\u001Ba\0\u001D8L\u000B\0\0\0" + "0p0\u0001\u0001" + "1\u0002\0\u0001\0\u0080\u001D8L\u000B\0\0\0" + "0p0\u0001\u0001" + "2\u0002\0\u0001\0\u0040\u001D(L\u0002\0" + "02"
+            + $"\u001Cq\u0001\u0002\0\u0001\0{columns}\0\0\0\0\0\0\u001Cp\u0001\0\u001Cq\0", Sent (printer, "\u001Cq\0"));
+    }
+
+    [Fact]
     public void GreyIsAllBlackByThresholdTheDefaultAndHalfDotsByDithering ()
     {
         using var printer = new Printer ();
@@ -159,6 +184,7 @@ public class PictureTests
         var zpl = new ZPLPrinter (Connections.Ethernet (printer));
         var tspl = new TSPLPrinter (Connections.Ethernet (printer));
 
+        Assert.Throws<FileNotFoundException> (() => new CyreDex (Connections.Ethernet (printer)).PrintBitmap ("/no/such/file.png", 0, 100));
         Assert.ThrowsAny<IOException> (() => zpl.PrintPdf (0, 0, "/no/such/file.pdf", 100));
         Assert.Throws<ArgumentException> (() => zpl.PrintBase64Pdf (0, 0, "", 100));
         Assert.Throws<ArgumentException> (() => tspl.BitmapBase64 (0, 0, TSPLConst.BmpModeOverwrite, 100, "", AlgorithmType.Threshold));
