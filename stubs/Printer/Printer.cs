@@ -1,6 +1,6 @@
-// The device: a stand-in for a receipt and label printer. It listens on 127.0.0.1 over TCP, keeps
-// every byte it receives, and answers the queries it finds in them from its own settable state
-// (each printer language's answers are in a file of their own).
+// The device: a stand-in for a receipt and label printer. It listens on 127.0.0.1 over TCP (and over
+// UDP for the network search, see Udp.cs), keeps every byte it receives, and answers the queries it
+// finds in them from its own settable state (each printer language's answers are in a file of their own).
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -28,10 +28,11 @@ public partial class Printer : IDisposable
 
     public Printer (int port = 0)
     {
-        responders = new List<Responder> { Firmware, EscPos, Cpcl, Tspl, Zpl };
+        responders = new List<Responder> { FirmwareImage, EscPos, Cpcl, Tspl, Zpl };
         listener = new TcpListener (IPAddress.Loopback, port);
         listener.Start ();
         _ = AcceptLoop ();
+        StartUdp (port);
     }
 
     /// <summary>All bytes received so far, over every connection.</summary>
@@ -176,5 +177,6 @@ public partial class Printer : IDisposable
     {
         stop.Cancel ();
         listener.Stop ();
+        udp?.Dispose ();
     }
 }

@@ -398,5 +398,15 @@ namespace net.cyredex
 
         /// <summary>FS &amp; turns the double-byte (Chinese) character mode on, FS . off.</summary>
         public void setChineseModel (bool on) => sendData (on ? B (FS, '&') : B (FS, '.'));
+
+        // ---- network printers ----
+
+        /// <summary>What searchNetDevice and udpNetConfig go through.</summary>
+        public static esc.PosUdpNet posUdpNet = new esc.PosUdpNet ();
+
+        public static void searchNetDevice (UdpCallback callback) => posUdpNet.searchNetDevice (callback);
+
+        public static void udpNetConfig (byte[] macAddress, byte[] ipAddress, byte[] mask, byte[] gateway, bool dhcp)
+            => posUdpNet.udpNetConfig (macAddress, ipAddress, mask, gateway, dhcp);
     }
 }
