@@ -377,13 +377,7 @@ namespace Java.Interop
             values [1] = peer.Handle;
             for (int i = 2; i < ps.Length; i++)
                 values [i] = FromJava (args! [i - 2], ps [i].ParameterType);
-            object? result;
-            try {
-                result = handler.DynamicInvoke (values);
-            } catch (TargetInvocationException e) when (e.InnerException != null) {
-                ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-                throw;
-            }
+            var result = Call (handler.Method, handler.Target, values);
             return method.ReturnType == typeof (void) ? null
                 : result is IntPtr h && method.ReturnType != typeof (IntPtr) ? Get (h)
                 : result;

@@ -55,15 +55,18 @@ namespace net.cyredex
         /// complete(answer) holds: the answer, or null when it is not whole within timeout
         /// milliseconds. Blocks; runs off the main thread.
         /// </summary>
-        protected byte[] ask (byte[] command, int timeout, Func<byte[], bool> complete)
+        protected byte[] ask (byte[] command, int timeout, Func<byte[], bool> complete) => ask (connection, connection.readSync, command, timeout, complete);
+
+        /// <summary>As ask, where read (timeout) gives all that the printer has sent, waiting up to timeout for it, or null.</summary>
+        internal static byte[] ask (IDeviceConnection connection, Func<int, byte[]> read, byte[] command, int timeout, Func<byte[], bool> complete)
         {
-            connection.readSync (0);
+            read (0);
             connection.sendData (command);
             var answer = new List<byte> ();
             var until = DateTime.UtcNow.AddMilliseconds (timeout);
             while (true) {
                 int left = (int) (until - DateTime.UtcNow).TotalMilliseconds;
-                var part = left > 0 ? connection.readSync (left) : null;
+                var part = left > 0 ? read (left) : null;
                 if (part == null)
                     return null;
                 answer.AddRange (part);

@@ -41,8 +41,8 @@ namespace net.cyredex
         public CyreDex printBitmapCompress (Bitmap bmp, int alignment, int width) => printBitmapCompress (bmp, alignment, width, POSConst.BMP_NORMAL);
 
         /// <summary>
-        /// As printBitmap, with the blank rows left out of the raster: each run of them is an ESC J
-        /// feed of as many dots (twice as many in the double-height models), each run of the others a GS v 0 band.
+        /// As printBitmap, with the blank rows left out of the raster: each run of them is a feed
+        /// (as feedDot) of as many dots (twice as many in the double-height models), each run of the others a GS v 0 band.
         /// </summary>
         public CyreDex printBitmapCompress (Bitmap bmp, int alignment, int width, int model)
         {
@@ -56,8 +56,7 @@ namespace net.cyredex
                 if (!blank)
                     command.Add (RasterImage (r, model, y, end - y));
                 else
-                    for (int feed = (end - y) * ((model & POSConst.BMP_HEIGHT_DOUBLE) != 0 ? 2 : 1); feed > 0; feed -= 255)
-                        command.Add (B (ESC, 'J', Math.Min (feed, 255)));
+                    command.Add (Feed ((end - y) * ((model & POSConst.BMP_HEIGHT_DOUBLE) != 0 ? 2 : 1)));
             }
             return Send (Cat (command.ToArray ()));
         }

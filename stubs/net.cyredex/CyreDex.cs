@@ -135,13 +135,15 @@ namespace net.cyredex
         public CyreDex feedLine (int lineCount) => Send (ESC, 'd', lineCount);
 
         /// <summary>ESC J n: prints the buffer and feeds n dots (more than 255 in several steps).</summary>
-        public CyreDex feedDot (int dotCount)
+        public CyreDex feedDot (int dotCount) => Send (Feed (dotCount));
+
+        static byte[] Feed (int dotCount)
         {
             var command = new List<byte> ();
             for (; dotCount > 255; dotCount -= 255)
                 command.AddRange (B (ESC, 'J', 255));
             command.AddRange (B (ESC, 'J', dotCount));
-            return Send (command.ToArray ());
+            return command.ToArray ();
         }
 
         /// <summary>GS V 0: full cut.</summary>
@@ -304,10 +306,10 @@ namespace net.cyredex
         public void printerCheck (int type, int timeout, IDataCallback callback) => query (B (DLE, EOT, type), timeout, callback.receive);
 
         /// <summary>The texts of answers to GS I n (n 65 and up): each is "_", the text, NUL.</summary>
-        static string[] Ids (byte[] answer) => Encoding.ASCII.GetString (answer).Split ('\0')
+        internal static string[] Ids (byte[] answer) => Encoding.ASCII.GetString (answer).Split ('\0')
             .SkipLast (1).Select (s => s.Substring (s.IndexOf ('_') + 1)).ToArray ();
 
-        static Func<byte[], bool> IdsComplete (int count) => a => a.Count (b => b == 0) >= count;
+        internal static Func<byte[], bool> IdsComplete (int count) => a => a.Count (b => b == 0) >= count;
 
         /// <summary>GS I 68: the serial number's bytes, or null.</summary>
         public void getSerialNumber (IDataCallback callback)

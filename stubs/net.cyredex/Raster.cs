@@ -1,7 +1,9 @@
 // Replacement of the printer SDK's Java library (net.cyredex): a picture as the printer's dots,
-// shared by every printer language.
+// and the picture inputs (base64 files, PDF pages), shared by every printer language.
 using System;
+using System.Collections.Generic;
 using android.graphics;
+using android.graphics.pdf;
 using net.cyredex.model;
 
 namespace net.cyredex
@@ -61,6 +63,25 @@ namespace net.cyredex
                     if (dot (bitmap.getPixel (x, y)))
                         r.data [y * r.widthBytes + x / 8] |= (byte) (0x80 >> (x % 8));
             return r;
+        }
+
+        /// <summary>Each page of the PDF document pageWidth dots wide, in black and white.</summary>
+        public static IEnumerable<Raster> pages (byte[] document, int pageWidth, AlgorithmType algorithm)
+        {
+            var pdf = new PdfRenderer (document);
+            for (int i = 0; i < pdf.getPageCount (); i++)
+                yield return of (pdf.renderPage (i, pageWidth), pageWidth, algorithm);
+        }
+
+        /// <summary>The bytes of base64 text; empty text throws.</summary>
+        public static byte[] fromBase64 (string base64String) => string.IsNullOrEmpty (base64String)
+            ? throw new ArgumentException ("empty base64") : Convert.FromBase64String (base64String);
+
+        /// <summary>A picture file (PNG, JPEG, ...) in base64.</summary>
+        public static Bitmap decodeBase64 (string base64String)
+        {
+            var bytes = fromBase64 (base64String);
+            return BitmapFactory.decodeByteArray (bytes, 0, bytes.Length);
         }
 
         static Bitmap Scaled (Bitmap bitmap, int width)

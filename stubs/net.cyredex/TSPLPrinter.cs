@@ -5,7 +5,6 @@ using System.Globalization;
 using System.IO.Compression;
 using System.Text;
 using android.graphics;
-using android.graphics.pdf;
 using net.cyredex.cyredexface;
 using net.cyredex.model;
 
@@ -174,24 +173,16 @@ namespace net.cyredex
 
         /// <summary>A picture file (PNG, JPEG, ...) in base64, pageWidth dots wide.</summary>
         public TSPLPrinter bitmapBase64 (int x, int y, int mode, int pageWidth, string base64String, AlgorithmType algorithmType)
-        {
-            var bytes = FromBase64 (base64String);
-            return bitmap (x, y, mode, pageWidth, BitmapFactory.decodeByteArray (bytes, 0, bytes.Length), algorithmType);
-        }
+            => bitmap (x, y, mode, pageWidth, Raster.decodeBase64 (base64String), algorithmType);
 
         /// <summary>Every page of the PDF in base64, pageWidth dots wide, one below the other from x, y.</summary>
         public void pdfBase64 (int x, int y, int pageWidth, string base64String, AlgorithmType algorithmType)
         {
-            var pdf = new PdfRenderer (FromBase64 (base64String));
-            for (int i = 0; i < pdf.getPageCount (); i++) {
-                var page = Raster.of (pdf.renderPage (i, pageWidth), pageWidth, algorithmType);
+            foreach (var page in Raster.pages (Raster.fromBase64 (base64String), pageWidth, algorithmType)) {
                 Picture (x, y, BMP_MODE_OVERWRITE, page);
                 y += page.height;
             }
         }
-
-        static byte[] FromBase64 (string base64String) => string.IsNullOrEmpty (base64String)
-            ? throw new ArgumentException ("empty base64") : Convert.FromBase64String (base64String);
 
         /// <summary>
         /// "BITMAP x,y,widthBytes,height,mode," and the rows, where TSPL takes a 0 bit for a dot. A

@@ -4,7 +4,6 @@
 // in blocks; the printer answers ACK (06) when it takes the image, NAK (15) when it rejects it.
 using System;
 using System.Collections.Concurrent;
-using System.Collections.Generic;
 using System.IO;
 using System.IO.Hashing;
 using System.Linq;
@@ -51,29 +50,22 @@ namespace net.cyredex.esc
                 loopData.Add (data);
         }
 
-        byte[] Read (int timeout) => isLoopRead ? (loopData.TryTake (out var d, Math.Max (timeout, 0)) ? d : null) : connection.readSync (timeout);
-
-        /// <summary>Drops what was sent unasked, sends the command and gathers the answer until complete; null when it isn't within the timeout.</summary>
-        byte[] Ask (byte[] command, Func<List<byte>, bool> complete)
+        /// <summary>All that the printer has sent, waiting up to timeout milliseconds for it, or null.</summary>
+        byte[] Read (int timeout)
         {
-            while (Read (0) != null)
-                ;
-            connection.sendData (command);
-            var answer = new List<byte> ();
-            var until = DateTime.UtcNow.AddMilliseconds (Timeout);
-            while (!complete (answer)) {
-                var part = Read ((int) (until - DateTime.UtcNow).TotalMilliseconds);
-                if (part == null)
-                    return null;
-                answer.AddRange (part);
-            }
-            return answer.ToArray ();
+            if (!isLoopRead)
+                return connection.readSync (timeout);
+            if (!loopData.TryTake (out var data, timeout))
+                return null;
+            while (loopData.TryTake (out var more))
+                data = data.Concat (more).ToArray ();
+            return data;
         }
 
         string Version ()
         {
-            var answer = Ask (new byte[] { 0x1D, (byte) 'I', 65 }, a => a.Contains ((byte) 0));
-            return answer == null ? null : Encoding.ASCII.GetString (answer).Split ('\0') [0].TrimStart ('_');
+            var answer = BasePrinter.ask (connection, Read, new byte[] { 0x1D, (byte) 'I', 65 }, Timeout, CyreDex.IdsComplete (1));
+            return answer == null ? null : CyreDex.Ids (answer) [0];
         }
 
         /// <summary>The firmware version, or null when the printer does not answer; on the main thread.</summary>
