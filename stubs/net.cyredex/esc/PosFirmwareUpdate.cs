@@ -3,11 +3,11 @@
 // sends US 'F' 'W' 'U', the image's length and CRC-32 (4 bytes each, low byte first) and the image
 // in blocks; the printer answers ACK (06) when it takes the image, NAK (15) when it rejects it.
 using System;
-using System.Collections.Concurrent;
 using System.IO;
 using System.IO.Hashing;
 using System.Linq;
 using System.Text;
+using java.util.concurrent;
 using net.cyredex.cyredexface;
 
 namespace net.cyredex.esc
@@ -26,7 +26,7 @@ namespace net.cyredex.esc
         readonly string filePath;
         readonly IStatusCallback progress;
         readonly bool isLoopRead;
-        readonly BlockingCollection<byte[]> loopData = new BlockingCollection<byte[]> ();
+        readonly LinkedBlockingQueue loopData = new LinkedBlockingQueue ();
 
         public PosFirmwareUpdate (IDeviceConnection connect, string filePath, IStatusCallback progress) : this (connect, filePath, progress, false)
         {
@@ -47,7 +47,7 @@ namespace net.cyredex.esc
         public void setLoopReadData (byte[] data)
         {
             if (data != null)
-                loopData.Add (data);
+                loopData.put (data);
         }
 
         /// <summary>All that the printer has sent, waiting up to timeout milliseconds for it, or null.</summary>
@@ -55,10 +55,9 @@ namespace net.cyredex.esc
         {
             if (!isLoopRead)
                 return connection.readSync (timeout);
-            if (!loopData.TryTake (out var data, timeout))
-                return null;
-            while (loopData.TryTake (out var more))
-                data = data.Concat (more).ToArray ();
+            var data = (byte[]) loopData.poll (timeout);
+            for (object more; data != null && (more = loopData.poll (0)) != null; )
+                data = data.Concat ((byte[]) more).ToArray ();
             return data;
         }
 
