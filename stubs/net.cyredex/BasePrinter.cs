@@ -51,27 +51,31 @@ namespace net.cyredex
         }
 
         /// <summary>
-        /// Drops what the printer sent unasked, sends the query and gathers the answer until
-        /// complete(answer) holds: the answer, or null when it is not whole within timeout
-        /// milliseconds. Blocks; runs off the main thread.
+        /// Drops what the printer sent unasked, sends the query at once (an open transaction does
+        /// not hold it) and gathers the answer until complete(answer) holds: the answer, or null
+        /// when it is not whole within timeout milliseconds. Queries on one connection take turns.
+        /// Blocks; runs off the main thread.
         /// </summary>
         protected byte[] ask (byte[] command, int timeout, Func<byte[], bool> complete) => ask (connection, connection.readSync, command, timeout, complete);
 
         /// <summary>As ask, where read (timeout) gives all that the printer has sent, waiting up to timeout for it, or null.</summary>
         internal static byte[] ask (IDeviceConnection connection, Func<int, byte[]> read, byte[] command, int timeout, Func<byte[], bool> complete)
         {
-            read (0);
-            connection.sendData (command);
-            var answer = new List<byte> ();
-            var until = DateTime.UtcNow.AddMilliseconds (timeout);
-            while (true) {
-                int left = (int) (until - DateTime.UtcNow).TotalMilliseconds;
-                var part = left > 0 ? read (left) : null;
-                if (part == null)
+            lock (connection) {
+                read (0);
+                if (connection.sendSync (command) < 0)
                     return null;
-                answer.AddRange (part);
-                if (complete (answer.ToArray ()))
-                    return answer.ToArray ();
+                var answer = new List<byte> ();
+                var until = DateTime.UtcNow.AddMilliseconds (timeout);
+                while (true) {
+                    int left = (int) (until - DateTime.UtcNow).TotalMilliseconds;
+                    var part = left > 0 ? read (left) : null;
+                    if (part == null)
+                        return null;
+                    answer.AddRange (part);
+                    if (complete (answer.ToArray ()))
+                        return answer.ToArray ();
+                }
             }
         }
 

@@ -150,7 +150,8 @@ namespace net.cyredex
 
         sealed class BackgroundExecutor : ExecutorService
         {
-            public void execute (System.Action command) => System.Threading.Tasks.Task.Run (command);
+            /// <summary>Each task on a thread of its own, as a Java thread pool gives it: tasks that block (a query waiting its turn) starve no one.</summary>
+            public void execute (System.Action command) => System.Threading.Tasks.Task.Factory.StartNew (command, System.Threading.Tasks.TaskCreationOptions.LongRunning);
 
             public void shutdown () { }
         }

@@ -124,6 +124,27 @@ public class EscPosTests
     }
 
     [Fact]
+    public void QueriesIssuedTogetherEachGetTheirOwnAnswer ()
+    {
+        using var printer = new Printer { CoverOpen = true, DrawerOpen = true, SerialNumber = "SN7" };
+        var cyredex = new CyreDex (Connections.Ethernet (printer));
+        var status = new StatusCallback ();
+        var cash = new StatusCallback ();
+        var serial = new DataCallback ();
+        var ping = new StatusCallback ();
+
+        cyredex.PrinterStatus (status);
+        cyredex.CashBoxCheck (cash);
+        cyredex.GetSerialNumber (serial);
+        cyredex.PingPrinter (ping);
+
+        Assert.Equal (POSConst.StsCoveropen, status.Status.Wait ());
+        Assert.Equal (POSConst.StsCashOpen, cash.Status.Wait ());
+        Assert.Equal (Bytes ("SN7"), serial.Data.Wait ());
+        Assert.Equal (POSConst.StsConnect, ping.Status.Wait ());
+    }
+
+    [Fact]
     public void PrinterTellsItsSerialNumberModelAndVersion ()
     {
         using var printer = new Printer { SerialNumber = "SN42", Model = "M-80", FirmwareVersion = "2.1" };

@@ -164,6 +164,15 @@ public class TransportTests
 
         Assert.True (printer.WaitFor (r => r.Length >= 2));
         Assert.Equal (new byte[] { 0xC, 0xB }, printer.Received);
+
+        printer.PaperOut = true;
+        var cyredex = new CyreDex (connection);
+        var status = new StatusCallback ();
+        cyredex.PrintString ("held\n");
+        cyredex.TransactionPrint (status);
+        Assert.Equal (POSConst.StsPaperempty, status.Status.Wait ());
+        byte[] heldThenQuery = [0xC, 0xB, .. Encoding.ASCII.GetBytes ("held\n"), 0x10, 0x04, 2];
+        Assert.Equal (heldThenQuery, printer.Received);
         connection.Close ();
     }
 

@@ -100,7 +100,7 @@ namespace net.cyredex.esc
                 if (connection.sendSync (image.AsSpan (sent, n).ToArray ()) < 0)
                     return UPDATE_FAIL;
                 sent += n;
-                Report (sent * 100 / image.Length);
+                Report ((int) (sent * 100L / image.Length));
             }
             var answer = Read (Timeout);
             return answer != null && answer [0] == ACK ? UPDATE_SUCCESS : UPDATE_FMW_ERROR;
