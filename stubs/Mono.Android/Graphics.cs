@@ -119,7 +119,9 @@ namespace android.graphics
 
         public static Bitmap decodeByteArray (byte[] data, int offset, int length)
         {
-            using var b = SKBitmap.Decode (data.AsSpan (offset, length));
+            using var bytes = SKData.CreateCopy (data.AsSpan (offset, length));
+            using var codec = SKCodec.Create (bytes);     // null for bytes that are no picture
+            using var b = codec == null ? null : SKBitmap.Decode (codec);
             return b == null ? null : Bitmap.FromSkia (b);
         }
     }

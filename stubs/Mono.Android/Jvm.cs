@@ -336,6 +336,8 @@ namespace Java.Interop
                 var proxy = DispatchProxy.Create (iface, typeof (ManagedProxy));
                 ((ManagedProxy) proxy).Peer = managed;
                 javaSide = proxy;
+            } else if (managed is Java.Lang.IRunnable) {
+                javaSide = new Action (() => CallManaged (managed, "run", "()V", typeof (void), null));    // a java.lang.Runnable is a C# Action on the Java side
             } else {
                 Type? cls = null;
                 for (var t = managed.GetType (); t != null && cls == null; t = t.BaseType) {
@@ -352,21 +354,23 @@ namespace Java.Interop
 
         /// <summary>A Java-side call on a managed object: through the [Register] connector of the bound member.</summary>
         internal static object? CallManaged (Java.Lang.Object peer, MethodInfo method, object?[]? args)
+            => CallManaged (peer, method.Name, Signature (method), method.ReturnType, args);
+
+        static object? CallManaged (Java.Lang.Object peer, string name, string sig, Type returnType, object?[]? args)
         {
-            string sig = Signature (method);
             RegisterAttribute? reg = null;
             Type? declaring = null;
             foreach (var i in peer.GetType ().GetInterfaces ()) {
                 foreach (var m in i.GetMethods ()) {
                     var r = m.GetCustomAttribute<RegisterAttribute> (false);
-                    if (r != null && r.Name == method.Name && r.Signature == sig) {
+                    if (r != null && r.Name == name && r.Signature == sig) {
                         reg = r;
                         declaring = i;
                     }
                 }
             }
             if (reg == null || string.IsNullOrEmpty (reg.Connector))
-                throw new Java.Lang.Throwable ($"java.lang.AbstractMethodError: {method.Name}{sig}");
+                throw new Java.Lang.Throwable ($"java.lang.AbstractMethodError: {name}{sig}");
             int colon = reg.Connector.IndexOf (':');
             string getter = reg.Connector.Substring (0, colon);
             var invokerType = Type.GetType (reg.Connector.Substring (colon + 1), true)!;
@@ -378,8 +382,8 @@ namespace Java.Interop
             for (int i = 2; i < ps.Length; i++)
                 values [i] = FromJava (args! [i - 2], ps [i].ParameterType);
             var result = Call (handler.Method, handler.Target, values);
-            return method.ReturnType == typeof (void) ? null
-                : result is IntPtr h && method.ReturnType != typeof (IntPtr) ? Get (h)
+            return returnType == typeof (void) ? null
+                : result is IntPtr h && returnType != typeof (IntPtr) ? Get (h)
                 : result;
         }
     }

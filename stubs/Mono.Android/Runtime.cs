@@ -136,18 +136,54 @@ namespace Android.Runtime
     }
 
     /// <summary>A java.util.List seen from C#; here a copy of the Java list's elements.</summary>
-    public class JavaList<T> : List<T>
+    /// <summary>A view of a Java-side list: reads and writes go to that list.</summary>
+    public class JavaList<T> : IList<T>
     {
+        readonly IList list;
+
+        JavaList (IList list) { this.list = list; }
+
         public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
         {
             var list = (IList?) Jvm.Get (handle);
-            if (list == null)
-                return null;
-            var result = new JavaList<T> ();
-            foreach (var e in list)
-                result.Add ((T) (typeof (IJavaObject).IsAssignableFrom (typeof (T)) ? Jvm.GetObject (Jvm.HandleOf (e), typeof (T)) : e)!);
-            return result;
+            return list == null ? null : new JavaList<T> (list);
         }
+
+        static T FromJava (object? e) => (T) (typeof (IJavaObject).IsAssignableFrom (typeof (T)) ? Jvm.GetObject (Jvm.HandleOf (e), typeof (T)) : e)!;
+
+        static object? ToJava (T item) => item is IJavaObject o ? Jvm.Get (o.Handle) : item;
+
+        public T this [int index] { get => FromJava (list [index]); set => list [index] = ToJava (value); }
+        public int Count => list.Count;
+        public bool IsReadOnly => false;
+        public void Add (T item) => list.Add (ToJava (item));
+        public void Clear () => list.Clear ();
+        public bool Contains (T item) => list.Contains (ToJava (item));
+        public int IndexOf (T item) => list.IndexOf (ToJava (item));
+        public void Insert (int index, T item) => list.Insert (index, ToJava (item));
+        public void RemoveAt (int index) => list.RemoveAt (index);
+
+        public bool Remove (T item)
+        {
+            int i = IndexOf (item);
+            if (i >= 0)
+                list.RemoveAt (i);
+            return i >= 0;
+        }
+
+        public void CopyTo (T[] array, int arrayIndex)
+        {
+            foreach (var e in this)
+                array [arrayIndex++] = e;
+        }
+
+        public IEnumerator<T> GetEnumerator ()
+        {
+            foreach (var e in list)
+                yield return FromJava (e);
+        }
+
+        IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 
         public static IntPtr ToLocalJniHandle (IList<T>? items)
         {

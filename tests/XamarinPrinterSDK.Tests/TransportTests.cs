@@ -113,8 +113,12 @@ public class TransportTests
         service.OnDeactivated (Android.Nfc.CardEmulators.DeactivationReason.LinkLoss);
         Assert.Equal (POSConnect.NfcStartSend, log.Next ());
         Assert.Equal (POSConnect.NfcSendInterrupt, log.Next ());
-        nfc.CloseSync ();
         NfcPort.Data.Clear ();
+        Assert.Empty (NfcPort.Data);
+        NfcPort.Data.Add (Receipt);
+        service.ProcessCommandApdu (select, null);
+        Assert.Equal (Receipt.Concat (new byte[] { 0x90, 0x00 }), service.ProcessCommandApdu (read, null));
+        nfc.CloseSync ();
     }
 
     [Fact]
@@ -211,6 +215,23 @@ public class TransportTests
         } finally {
             POSConnect.MainThreadExecutor = main;
         }
+    }
+
+    [Fact]
+    public void AppRunnablesRunOnTheSdksExecutors ()
+    {
+        var onMain = new ThreadRecorder ();
+        var inBackground = new ThreadRecorder ();
+        POSConnect.MainThreadExecutor.Execute (onMain);
+        POSConnect.BackgroundThreadExecutor.Execute (inBackground);
+        Assert.Equal ("main", onMain.Thread.Wait ());
+        Assert.NotEqual ("main", inBackground.Thread.Wait ());
+    }
+
+    class ThreadRecorder : Java.Lang.Object, Java.Lang.IRunnable
+    {
+        public readonly Received<string?> Thread = new Received<string?> ();
+        public void Run () => Thread.Set (System.Threading.Thread.CurrentThread.Name);
     }
 
     class FoundCallback (BlockingCollection<string> found) : Java.Lang.Object, Net.Cyredex.Cyredexface.IStrCallback
