@@ -135,7 +135,6 @@ namespace Android.Runtime
         public static IntPtr CallObjectMethod (IntPtr instance, IntPtr method, JValue* args) => Jvm.HandleOf (Call (instance, method, args));
     }
 
-    /// <summary>A java.util.List seen from C#; here a copy of the Java list's elements.</summary>
     /// <summary>A view of a Java-side list: reads and writes go to that list.</summary>
     public class JavaList<T> : IList<T>
     {
