@@ -131,7 +131,7 @@ namespace Net.Cyredex {
 		public const char FntB = (char) 'B';
 
 		[Register ("FNT_C")]
-		public const char FntC = (char) 'D';
+		public const char FntC = (char) 'C';
 
 		[Register ("FNT_D")]
 		public const char FntD = (char) 'D';

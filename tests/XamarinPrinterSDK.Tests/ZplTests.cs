@@ -18,13 +18,14 @@ public class ZplTests
         using var printer = new Printer ();
         new ZPLPrinter (Connections.Ethernet (printer)).AddStart ()
             .AddText (10, 20, ZPLConst.FntA, 30, 40, "Hello")
+            .AddText (10, 60, ZPLConst.FntC, "C")
             .AddTextBlock (10, 80, 300, 60, "wrapped text")
             .AddBarcode (10, 150, ZPLConst.BcsCode128, "12345", 80)
             .AddQRCode (300, 150, 5, "https://example.com")
             .AddBox (0, 0, 400, 300, 3)
             .AddEnd ();
 
-        const string expected = "^XA^FO10,20^AAN,40,30^FDHello^FS^FO10,80^TBN,300,60^FDwrapped text^FS"
+        const string expected = "^XA^FO10,20^AAN,40,30^FDHello^FS^FO10,60^ACN^FDC^FS^FO10,80^TBN,300,60^FDwrapped text^FS"
             + "^FO10,150^BCN,80^FD12345^FS^FO300,150^BQN,2,5^FDMA,https://example.com^FS^FO0,0^GB400,300,3^FS^XZ";
         Assert.Equal (expected, Sent (printer, expected));
     }
