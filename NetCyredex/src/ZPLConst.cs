@@ -255,10 +255,10 @@ namespace Net.Cyredex {
 			try {
 				// GetType() rather than typeof(ZPLConst) makes a subclass get its own Java peer
 				// class.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef hands the local JNI reference to this object, which then owns
 				// it.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// Runs the Java "()V" constructor only after the handle is set, so the Java side
 				// sees a complete peer.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

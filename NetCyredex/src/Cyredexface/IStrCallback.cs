@@ -33,11 +33,11 @@ namespace Net.Cyredex.Cyredexface {
 		/// <summary>
 		/// Every reference is borrowed from the Java caller (DoNotTransfer).
 		/// </summary>
-		static void n_Receive_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_str)
+		static void n_Receive_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_info)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Net.Cyredex.Cyredexface.IStrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? str = JNIEnv.GetString (native_str, JniHandleOwnership.DoNotTransfer);
-			__this.Receive (str);
+			string? info = JNIEnv.GetString (native_info, JniHandleOwnership.DoNotTransfer);
+			__this.Receive (info);
 		}
 	}
 }

@@ -60,9 +60,9 @@ namespace Net.Cyredex.Dev {
 
 			// GetType() rather than typeof(BluetoothPort) lets a managed subclass create an
 			// instance of its own Java type.
-			var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The wrapper takes over the new local reference and releases it.
-			SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// Runs the Java no-argument constructor. It comes after SetHandle so that callbacks
 			// made during construction find this wrapper.
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

@@ -787,28 +787,28 @@ namespace Net.Cyredex.Dev {
 			return cb_startReadLoop_Lnet_cyredex_cyredexface_IDataCallback_;
 		}
 
-		static void n_StartReadLoop_Lnet_cyredex_cyredexface_IDataCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_callback2)
+		static void n_StartReadLoop_Lnet_cyredex_cyredexface_IDataCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
 		{
 			global::Net.Cyredex.Dev.PrinterPort __this = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Dev.PrinterPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Net.Cyredex.Cyredexface.IDataCallback? callback2 = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Cyredexface.IDataCallback> (native_callback2, JniHandleOwnership.DoNotTransfer);
-			__this.StartReadLoop (callback2);
+			global::Net.Cyredex.Cyredexface.IDataCallback? _callback = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Cyredexface.IDataCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
+			__this.StartReadLoop (_callback);
 		}
 
 #pragma warning restore 0169
 
 		[Register ("startReadLoop", "(Lnet/cyredex/cyredexface/IDataCallback;)V", "GetStartReadLoop_Lnet_cyredex_cyredexface_IDataCallback_Handler")]
-		public virtual unsafe void StartReadLoop (global::Net.Cyredex.Cyredexface.IDataCallback? callback2)
+		public virtual unsafe void StartReadLoop (global::Net.Cyredex.Cyredexface.IDataCallback? callback)
 		{
 			const string __id = "startReadLoop.(Lnet/cyredex/cyredexface/IDataCallback;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((callback2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback2).Handle);
+				__args [0] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
-				// KeepAlive covers only the length of this call. If the Java side stores callback2
+				// KeepAlive covers only the length of this call. If the Java side stores callback
 				// for the read loop, the reference Java holds is what keeps the callback alive
 				// after that.
-				GC.KeepAlive (callback2);
+				GC.KeepAlive (callback);
 			}
 		}
 
@@ -977,10 +977,10 @@ namespace Net.Cyredex.Dev {
 			// Passing GetType() makes a managed subclass get an instance of its own registered
 			// Java peer class rather than plain PrinterPort. The object is only allocated at this
 			// step; the Java constructor runs in FinishCreateInstance.
-			var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle is attached before the Java constructor runs, so any overridable method
 			// that constructor calls back into already finds this managed object as its peer.
-			SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 	}
