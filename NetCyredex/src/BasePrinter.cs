@@ -151,7 +151,7 @@ namespace Net.Cyredex {
 			IntPtr native_bytes = JNIEnv.NewArray (bytes);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((stream == null) ? IntPtr.Zero : ((global::Java.Lang.Object) stream).Handle);
+				__args [0] = new JniArgumentValue ((stream == null) ? IntPtr.Zero : stream.Handle);
 				__args [1] = new JniArgumentValue (native_bytes);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("addStreamBytes.(Ljava/io/ByteArrayOutputStream;[B)V", this, __args);
 			} finally {

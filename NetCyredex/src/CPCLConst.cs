@@ -27,7 +27,7 @@ namespace Net.Cyredex {
 		///<para>center alignment</para>
 		/// </remarks>
 		[Register ("ALIGNMENT_CENTER")]
-		public const string AlignmentCenter = (string) "CENTER";
+		public const string AlignmentCenter = "CENTER";
 
 		/// <summary>
 		/// <para>left alignment</para>
@@ -36,7 +36,7 @@ namespace Net.Cyredex {
 		///<para>left alignment</para>
 		/// </remarks>
 		[Register ("ALIGNMENT_LEFT")]
-		public const string AlignmentLeft = (string) "LEFT";
+		public const string AlignmentLeft = "LEFT";
 
 		/// <summary>
 		/// <para>right alignment</para>
@@ -45,7 +45,7 @@ namespace Net.Cyredex {
 		///<para>right alignment</para>
 		/// </remarks>
 		[Register ("ALIGNMENT_RIGHT")]
-		public const string AlignmentRight = (string) "RIGHT";
+		public const string AlignmentRight = "RIGHT";
 
 		/// <summary>
 		/// <para>barcode 128</para>
@@ -54,7 +54,7 @@ namespace Net.Cyredex {
 		///<para>barcode 128</para>
 		/// </remarks>
 		[Register ("BCS_128")]
-		public const string Bcs128 = (string) "128";
+		public const string Bcs128 = "128";
 
 		/// <summary>
 		/// <para>barcode 39</para>
@@ -63,7 +63,7 @@ namespace Net.Cyredex {
 		///<para>barcode 39</para>
 		/// </remarks>
 		[Register ("BCS_39")]
-		public const string Bcs39 = (string) "39";
+		public const string Bcs39 = "39";
 
 		/// <summary>
 		/// <para>barcode 93</para>
@@ -72,7 +72,7 @@ namespace Net.Cyredex {
 		///<para>barcode 93</para>
 		/// </remarks>
 		[Register ("BCS_93")]
-		public const string Bcs93 = (string) "93";
+		public const string Bcs93 = "93";
 
 		/// <summary>
 		/// <para>barcode CODABAR</para>
@@ -81,7 +81,7 @@ namespace Net.Cyredex {
 		///<para>barcode CODABAR</para>
 		/// </remarks>
 		[Register ("BCS_CODABAR")]
-		public const string BcsCodabar = (string) "CODABAR";
+		public const string BcsCodabar = "CODABAR";
 
 		/// <summary>
 		/// <para>barcode EAN13</para>
@@ -90,7 +90,7 @@ namespace Net.Cyredex {
 		///<para>barcode EAN13</para>
 		/// </remarks>
 		[Register ("BCS_EAN13")]
-		public const string BcsEan13 = (string) "EAN13";
+		public const string BcsEan13 = "EAN13";
 
 		/// <summary>
 		/// <para>barcode EAN8</para>
@@ -99,7 +99,7 @@ namespace Net.Cyredex {
 		///<para>barcode EAN8</para>
 		/// </remarks>
 		[Register ("BCS_EAN8")]
-		public const string BcsEan8 = (string) "EAN8";
+		public const string BcsEan8 = "EAN8";
 
 		/// <summary>
 		/// <para>Format 0 barcode font size (2.0:1)</para>
@@ -108,7 +108,7 @@ namespace Net.Cyredex {
 		///<para>Format 0 barcode font size (2.0:1)</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_0")]
-		public const int BcsRatio0 = (int) 0;
+		public const int BcsRatio0 = 0;
 
 		/// <summary>
 		/// <para>Format 1 barcode font size (2.5:1)</para>
@@ -117,7 +117,7 @@ namespace Net.Cyredex {
 		///<para>Format 1 barcode font size (2.5:1)</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_1")]
-		public const int BcsRatio1 = (int) 1;
+		public const int BcsRatio1 = 1;
 
 		/// <summary>
 		/// <para>Format 2 barcode font size (3:1)</para>
@@ -126,7 +126,7 @@ namespace Net.Cyredex {
 		///<para>Format 2 barcode font size (3:1)</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_2")]
-		public const int BcsRatio2 = (int) 2;
+		public const int BcsRatio2 = 2;
 
 		/// <summary>
 		/// <para>barcode font size RATIO 20</para>
@@ -135,7 +135,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO 20</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_20")]
-		public const int BcsRatio20 = (int) 20;
+		public const int BcsRatio20 = 20;
 
 		/// <summary>
 		/// <para>barcode font size RATIO 21</para>
@@ -144,7 +144,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO 21</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_21")]
-		public const int BcsRatio21 = (int) 21;
+		public const int BcsRatio21 = 21;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_22</para>
@@ -153,7 +153,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_22</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_22")]
-		public const int BcsRatio22 = (int) 22;
+		public const int BcsRatio22 = 22;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_23</para>
@@ -162,7 +162,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_23</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_23")]
-		public const int BcsRatio23 = (int) 23;
+		public const int BcsRatio23 = 23;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_24</para>
@@ -171,7 +171,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_24</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_24")]
-		public const int BcsRatio24 = (int) 24;
+		public const int BcsRatio24 = 24;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_25</para>
@@ -180,7 +180,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_25</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_25")]
-		public const int BcsRatio25 = (int) 25;
+		public const int BcsRatio25 = 25;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_26</para>
@@ -189,7 +189,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_26</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_26")]
-		public const int BcsRatio26 = (int) 26;
+		public const int BcsRatio26 = 26;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_27</para>
@@ -198,7 +198,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_27</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_27")]
-		public const int BcsRatio27 = (int) 27;
+		public const int BcsRatio27 = 27;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_28</para>
@@ -207,7 +207,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_28</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_28")]
-		public const int BcsRatio28 = (int) 28;
+		public const int BcsRatio28 = 28;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_29</para>
@@ -216,7 +216,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_29</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_29")]
-		public const int BcsRatio29 = (int) 29;
+		public const int BcsRatio29 = 29;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_3</para>
@@ -225,7 +225,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_3</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_3")]
-		public const int BcsRatio3 = (int) 3;
+		public const int BcsRatio3 = 3;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_30</para>
@@ -234,7 +234,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_30</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_30")]
-		public const int BcsRatio30 = (int) 30;
+		public const int BcsRatio30 = 30;
 
 		/// <summary>
 		/// <para>barcode font size RATIO_4</para>
@@ -243,7 +243,7 @@ namespace Net.Cyredex {
 		///<para>barcode font size RATIO_4</para>
 		/// </remarks>
 		[Register ("BCS_RATIO_4")]
-		public const int BcsRatio4 = (int) 4;
+		public const int BcsRatio4 = 4;
 
 		/// <summary>
 		/// <para>barcode UPCA</para>
@@ -252,7 +252,7 @@ namespace Net.Cyredex {
 		///<para>barcode UPCA</para>
 		/// </remarks>
 		[Register ("BCS_UPCA")]
-		public const string BcsUpca = (string) "UPCA";
+		public const string BcsUpca = "UPCA";
 
 		/// <summary>
 		/// <para>barcode UPCE</para>
@@ -261,7 +261,7 @@ namespace Net.Cyredex {
 		///<para>barcode UPCE</para>
 		/// </remarks>
 		[Register ("BCS_UPCE")]
-		public const string BcsUpce = (string) "UPCE";
+		public const string BcsUpce = "UPCE";
 
 		/// <summary>
 		/// <para>font set num 0</para>
@@ -270,7 +270,7 @@ namespace Net.Cyredex {
 		///<para>font set num 0</para>
 		/// </remarks>
 		[Register ("FNT_0")]
-		public const string Fnt0 = (string) "0";
+		public const string Fnt0 = "0";
 
 		/// <summary>
 		/// <para>font set num 1</para>
@@ -279,7 +279,7 @@ namespace Net.Cyredex {
 		///<para>font set num 1</para>
 		/// </remarks>
 		[Register ("FNT_1")]
-		public const string Fnt1 = (string) "1";
+		public const string Fnt1 = "1";
 
 		/// <summary>
 		/// <para>font set num 2</para>
@@ -288,7 +288,7 @@ namespace Net.Cyredex {
 		///<para>font set num 2</para>
 		/// </remarks>
 		[Register ("FNT_2")]
-		public const string Fnt2 = (string) "2";
+		public const string Fnt2 = "2";
 
 		/// <summary>
 		/// <para>font set num 24</para>
@@ -297,7 +297,7 @@ namespace Net.Cyredex {
 		///<para>font set num 24</para>
 		/// </remarks>
 		[Register ("FNT_24")]
-		public const string Fnt24 = (string) "24";
+		public const string Fnt24 = "24";
 
 		/// <summary>
 		/// <para>font set num 4</para>
@@ -306,7 +306,7 @@ namespace Net.Cyredex {
 		///<para>font set num 4</para>
 		/// </remarks>
 		[Register ("FNT_4")]
-		public const string Fnt4 = (string) "4";
+		public const string Fnt4 = "4";
 
 		/// <summary>
 		/// <para>font set num 5</para>
@@ -315,7 +315,7 @@ namespace Net.Cyredex {
 		///<para>font set num 5</para>
 		/// </remarks>
 		[Register ("FNT_5")]
-		public const string Fnt5 = (string) "5";
+		public const string Fnt5 = "5";
 
 		/// <summary>
 		/// <para>font set num 55</para>
@@ -324,7 +324,7 @@ namespace Net.Cyredex {
 		///<para>font set num 55</para>
 		/// </remarks>
 		[Register ("FNT_55")]
-		public const string Fnt55 = (string) "55";
+		public const string Fnt55 = "55";
 
 		/// <summary>
 		/// <para>font set num 6</para>
@@ -333,7 +333,7 @@ namespace Net.Cyredex {
 		///<para>font set num 6</para>
 		/// </remarks>
 		[Register ("FNT_6")]
-		public const string Fnt6 = (string) "6";
+		public const string Fnt6 = "6";
 
 		/// <summary>
 		/// <para>font set num 7</para>
@@ -342,7 +342,7 @@ namespace Net.Cyredex {
 		///<para>font set num 7</para>
 		/// </remarks>
 		[Register ("FNT_7")]
-		public const string Fnt7 = (string) "7";
+		public const string Fnt7 = "7";
 
 		/// <summary>
 		/// <para>enhance model</para>
@@ -351,7 +351,7 @@ namespace Net.Cyredex {
 		///<para>enhance model</para>
 		/// </remarks>
 		[Register ("QRCODE_MODE_ENHANCE")]
-		public const int QrcodeModeEnhance = (int) 2;
+		public const int QrcodeModeEnhance = 2;
 
 		/// <summary>
 		/// <para>original model</para>
@@ -360,7 +360,7 @@ namespace Net.Cyredex {
 		///<para>original model</para>
 		/// </remarks>
 		[Register ("QRCODE_MODE_ORG")]
-		public const int QrcodeModeOrg = (int) 1;
+		public const int QrcodeModeOrg = 1;
 
 		/// <summary>
 		/// <para>not rotation</para>
@@ -369,7 +369,7 @@ namespace Net.Cyredex {
 		///<para>not rotation</para>
 		/// </remarks>
 		[Register ("ROTATION_0")]
-		public const string Rotation0 = (string) "TEXT";
+		public const string Rotation0 = "TEXT";
 
 		/// <summary>
 		/// <para>rotate 180 degree</para>
@@ -378,7 +378,7 @@ namespace Net.Cyredex {
 		///<para>rotate 180 degree</para>
 		/// </remarks>
 		[Register ("ROTATION_180")]
-		public const string Rotation180 = (string) "TEXT180";
+		public const string Rotation180 = "TEXT180";
 
 		/// <summary>
 		/// <para>rotate 270 degree</para>
@@ -387,7 +387,7 @@ namespace Net.Cyredex {
 		///<para>rotate 270 degree</para>
 		/// </remarks>
 		[Register ("ROTATION_270")]
-		public const string Rotation270 = (string) "TEXT270";
+		public const string Rotation270 = "TEXT270";
 
 		/// <summary>
 		/// <para>rotate 90 degree</para>
@@ -396,75 +396,75 @@ namespace Net.Cyredex {
 		///<para>rotate 90 degree</para>
 		/// </remarks>
 		[Register ("ROTATION_90")]
-		public const string Rotation90 = (string) "TEXT90";
+		public const string Rotation90 = "TEXT90";
 
 		/// <summary>
 		/// The TXT_SIZE values form a dense index from 0 to 10 that rises with the number in the
 		/// name. Members are ordered by name, not value. sbyte mirrors Java's signed byte.
 		/// </summary>
 		[Register ("TXT_SIZE128")]
-		public const sbyte TxtSize128 = (sbyte) 7;
+		public const sbyte TxtSize128 = 7;
 
 		/// <summary>
 		/// 144 falls between 128 (7) and 192 (9), so it is 8.
 		/// </summary>
 		[Register ("TXT_SIZE144")]
-		public const sbyte TxtSize144 = (sbyte) 8;
+		public const sbyte TxtSize144 = 8;
 
 		/// <summary>
 		/// This is the smallest size, so its index starts at 0.
 		/// </summary>
 		[Register ("TXT_SIZE16")]
-		public const sbyte TxtSize16 = (sbyte) 0;
+		public const sbyte TxtSize16 = 0;
 
 		/// <summary>
 		/// 192 is the second largest, so it is 9.
 		/// </summary>
 		[Register ("TXT_SIZE192")]
-		public const sbyte TxtSize192 = (sbyte) 9;
+		public const sbyte TxtSize192 = 9;
 
 		/// <summary>
 		/// 24 is the second smallest, so it is 1.
 		/// </summary>
 		[Register ("TXT_SIZE24")]
-		public const sbyte TxtSize24 = (sbyte) 1;
+		public const sbyte TxtSize24 = 1;
 
 		/// <summary>
 		/// This is the largest size at 10. A new size would need these indices renumbered to stay
 		/// in order.
 		/// </summary>
 		[Register ("TXT_SIZE256")]
-		public const sbyte TxtSize256 = (sbyte) 10;
+		public const sbyte TxtSize256 = 10;
 
 		/// <summary>
 		/// 32 is the third smallest, so it is 2.
 		/// </summary>
 		[Register ("TXT_SIZE32")]
-		public const sbyte TxtSize32 = (sbyte) 2;
+		public const sbyte TxtSize32 = 2;
 
 		/// <summary>
 		/// 48 follows 32, so it is 3.
 		/// </summary>
 		[Register ("TXT_SIZE48")]
-		public const sbyte TxtSize48 = (sbyte) 3;
+		public const sbyte TxtSize48 = 3;
 
 		/// <summary>
 		/// 64 follows 48, so it is 4.
 		/// </summary>
 		[Register ("TXT_SIZE64")]
-		public const sbyte TxtSize64 = (sbyte) 4;
+		public const sbyte TxtSize64 = 4;
 
 		/// <summary>
 		/// 72 follows 64, so it is 5.
 		/// </summary>
 		[Register ("TXT_SIZE72")]
-		public const sbyte TxtSize72 = (sbyte) 5;
+		public const sbyte TxtSize72 = 5;
 
 		/// <summary>
 		/// 96 sits between 72 (5) and 128 (7), so it is 6.
 		/// </summary>
 		[Register ("TXT_SIZE96")]
-		public const sbyte TxtSize96 = (sbyte) 6;
+		public const sbyte TxtSize96 = 6;
 
 		/// <summary>
 		/// This is the handle of the Java class, used for static member access. It is valid for as

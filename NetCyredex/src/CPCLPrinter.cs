@@ -525,9 +525,8 @@ namespace Net.Cyredex
 				__args [0] = new JniArgumentValue (x);
 				__args [1] = new JniArgumentValue (y);
 				__args [2] = new JniArgumentValue (width);
-				// A null bitmap is passed as a Java null. A non-null bitmap must be a
-				// Java.Lang.Object, which Android.Graphics.Bitmap is.
-				__args [3] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				// A null bitmap is passed as a Java null.
+				__args [3] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Net.Cyredex.CPCLPrinter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -567,10 +566,10 @@ namespace Net.Cyredex
 				__args [0] = new JniArgumentValue (x);
 				__args [1] = new JniArgumentValue (y);
 				__args [2] = new JniArgumentValue (width);
-				__args [3] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				__args [3] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				// A null algorithmType is sent as a Java null; the four-argument overload sends no
 				// algorithm argument at all.
-				__args [4] = new JniArgumentValue ((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) algorithmType).Handle);
+				__args [4] = new JniArgumentValue ((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Net.Cyredex.CPCLPrinter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -610,7 +609,7 @@ namespace Net.Cyredex
 				__args [0] = new JniArgumentValue (x);
 				__args [1] = new JniArgumentValue (y);
 				__args [2] = new JniArgumentValue (width);
-				__args [3] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				__args [3] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Net.Cyredex.CPCLPrinter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -646,10 +645,10 @@ namespace Net.Cyredex
 				__args [0] = new JniArgumentValue (x);
 				__args [1] = new JniArgumentValue (y);
 				__args [2] = new JniArgumentValue (width);
-				__args [3] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				__args [3] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				// The same null handling as in the five-argument AddCGraphics applies to both
 				// object arguments.
-				__args [4] = new JniArgumentValue ((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) algorithmType).Handle);
+				__args [4] = new JniArgumentValue ((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Net.Cyredex.CPCLPrinter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -424,7 +424,7 @@ namespace Net.Cyredex {
 				__args [0] = new JniArgumentValue (native_imagePaths);
 				__args [1] = new JniArgumentValue (imageWidth);
 				// A null bmpType reaches Java as null; this method does not substitute a default.
-				__args [2] = new JniArgumentValue ((bmpType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmpType).Handle);
+				__args [2] = new JniArgumentValue ((bmpType == null) ? IntPtr.Zero : bmpType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Net.Cyredex.CyreDex> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -512,7 +512,7 @@ namespace Net.Cyredex {
 				__args [0] = new JniArgumentValue (native_bitmaps);
 				__args [1] = new JniArgumentValue (imageWidth);
 				// A null bmpType reaches Java as null.
-				__args [2] = new JniArgumentValue ((bmpType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmpType).Handle);
+				__args [2] = new JniArgumentValue ((bmpType == null) ? IntPtr.Zero : bmpType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Net.Cyredex.CyreDex> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -1029,7 +1029,7 @@ namespace Net.Cyredex {
 				var __args = stackalloc JniArgumentValue [3];
 				// Only the Java reference of bmp is passed; no pixel data is copied on the managed
 				// side. A null bmp reaches Java as null.
-				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				__args [1] = new JniArgumentValue (alignment);
 				__args [2] = new JniArgumentValue (width);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -1067,7 +1067,7 @@ namespace Net.Cyredex {
 			const string __id = "printBitmap.(Landroid/graphics/Bitmap;III)Lnet/cyredex/CyreDex;";
 			try {
 				var __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				__args [1] = new JniArgumentValue (alignment);
 				__args [2] = new JniArgumentValue (width);
 				// model occupies the last slot, matching "(Landroid/graphics/Bitmap;III)".
@@ -1109,12 +1109,12 @@ namespace Net.Cyredex {
 			const string __id = "printBitmap.(Landroid/graphics/Bitmap;IIILnet/cyredex/model/AlgorithmType;)Lnet/cyredex/CyreDex;";
 			try {
 				var __args = stackalloc JniArgumentValue [5];
-				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				__args [1] = new JniArgumentValue (alignment);
 				__args [2] = new JniArgumentValue (width);
 				__args [3] = new JniArgumentValue (model);
 				// A null bmpType reaches Java as null.
-				__args [4] = new JniArgumentValue ((bmpType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmpType).Handle);
+				__args [4] = new JniArgumentValue ((bmpType == null) ? IntPtr.Zero : bmpType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Net.Cyredex.CyreDex> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -1240,7 +1240,7 @@ namespace Net.Cyredex {
 				__args [1] = new JniArgumentValue (alignment);
 				__args [2] = new JniArgumentValue (width);
 				__args [3] = new JniArgumentValue (model);
-				__args [4] = new JniArgumentValue ((bmpType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmpType).Handle);
+				__args [4] = new JniArgumentValue ((bmpType == null) ? IntPtr.Zero : bmpType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Net.Cyredex.CyreDex> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -1279,7 +1279,7 @@ namespace Net.Cyredex {
 			const string __id = "printBitmapCompress.(Landroid/graphics/Bitmap;II)Lnet/cyredex/CyreDex;";
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				__args [1] = new JniArgumentValue (alignment);
 				__args [2] = new JniArgumentValue (width);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -1318,7 +1318,7 @@ namespace Net.Cyredex {
 			const string __id = "printBitmapCompress.(Landroid/graphics/Bitmap;III)Lnet/cyredex/CyreDex;";
 			try {
 				var __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				__args [1] = new JniArgumentValue (alignment);
 				__args [2] = new JniArgumentValue (width);
 				__args [3] = new JniArgumentValue (model);
@@ -1682,7 +1682,7 @@ namespace Net.Cyredex {
 				var __args = stackalloc JniArgumentValue [1];
 				// Only the PTable's Java reference is passed; its contents are not marshalled
 				// here. A null table reaches Java as null.
-				__args [0] = new JniArgumentValue ((table == null) ? IntPtr.Zero : ((global::Java.Lang.Object) table).Handle);
+				__args [0] = new JniArgumentValue ((table == null) ? IntPtr.Zero : table.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Net.Cyredex.CyreDex> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -1863,7 +1863,7 @@ namespace Net.Cyredex {
 			const string __id = "printTwoColorBitmap.(Landroid/graphics/Bitmap;IIII)Lnet/cyredex/CyreDex;";
 			try {
 				var __args = stackalloc JniArgumentValue [5];
-				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				__args [0] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				__args [1] = new JniArgumentValue (alignment);
 				__args [2] = new JniArgumentValue (width);
 				__args [3] = new JniArgumentValue (model);
@@ -2083,7 +2083,7 @@ namespace Net.Cyredex {
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (model);
 				__args [1] = new JniArgumentValue (width);
-				__args [2] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bmp).Handle);
+				__args [2] = new JniArgumentValue ((bmp == null) ? IntPtr.Zero : bmp.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Net.Cyredex.CyreDex> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {

@@ -65,7 +65,7 @@ namespace Net.Cyredex
         /// </summary>
         public IDeviceConnectionInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
         {
-            IntPtr local_ref = JNIEnv.GetObjectClass(((Java.Lang.Object) (object) this).Handle);
+            IntPtr local_ref = JNIEnv.GetObjectClass(Handle);
             this.class_ref = JNIEnv.NewGlobalRef(local_ref);
             JNIEnv.DeleteLocalRef(local_ref);
         }
@@ -121,7 +121,7 @@ namespace Net.Cyredex
                     id_getConnectInfo = JNIEnv.GetMethodID(class_ref, "getConnectInfo", "()Ljava/lang/String;");
                 // TransferLocalRef hands the returned local string reference to GetString, which
                 // releases it after building the managed string.
-                return JNIEnv.GetString(JNIEnv.CallObjectMethod( ((global::Java.Lang.Object) this).Handle, id_getConnectInfo), JniHandleOwnership.TransferLocalRef)!;
+                return JNIEnv.GetString(JNIEnv.CallObjectMethod( Handle, id_getConnectInfo), JniHandleOwnership.TransferLocalRef)!;
             }
             set
             {
@@ -135,7 +135,7 @@ namespace Net.Cyredex
                 // after CallVoidMethod returns.
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_value);
-                JNIEnv.CallVoidMethod( ((global::Java.Lang.Object) this).Handle, id_setConnectInfo_Ljava_lang_String_, __args);
+                JNIEnv.CallVoidMethod( Handle, id_setConnectInfo_Ljava_lang_String_, __args);
                 JNIEnv.DeleteLocalRef (native_value);
             }
         }
@@ -161,7 +161,7 @@ namespace Net.Cyredex
             {
                 if (id_getConnectType == IntPtr.Zero)
                     id_getConnectType = JNIEnv.GetMethodID(class_ref, "getConnectType", "()I");
-                return JNIEnv.CallIntMethod( ((global::Java.Lang.Object) this).Handle, id_getConnectType);
+                return JNIEnv.CallIntMethod( Handle, id_getConnectType);
             }
         }
 
@@ -190,7 +190,7 @@ namespace Net.Cyredex
             {
                 if (id_isConnect == IntPtr.Zero)
                     id_isConnect = JNIEnv.GetMethodID(class_ref, "isConnect", "()Z");
-                return JNIEnv.CallBooleanMethod( ((global::Java.Lang.Object) this).Handle, id_isConnect);
+                return JNIEnv.CallBooleanMethod( Handle, id_isConnect);
             }
         }
 
@@ -213,7 +213,7 @@ namespace Net.Cyredex
         {
             if (id_clearTransaction == IntPtr.Zero)
                 id_clearTransaction = JNIEnv.GetMethodID(class_ref, "clearTransaction", "()V");
-            JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_clearTransaction);
+            JNIEnv.CallVoidMethod(Handle, id_clearTransaction);
         }
 
         private static Delegate? cb_close;
@@ -235,7 +235,7 @@ namespace Net.Cyredex
         {
             if (id_close == IntPtr.Zero)
                 id_close = JNIEnv.GetMethodID(class_ref, "close", "()V");
-            JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_close);
+            JNIEnv.CallVoidMethod(Handle, id_close);
         }
 
         private static Delegate? cb_closeSync;
@@ -257,7 +257,7 @@ namespace Net.Cyredex
         {
             if (id_closeSync == IntPtr.Zero)
                 id_closeSync = JNIEnv.GetMethodID(class_ref, "closeSync", "()V");
-            JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_closeSync);
+            JNIEnv.CallVoidMethod(Handle, id_closeSync);
         }
 
         private static Delegate? cb_connect_Ljava_lang_String_Lnet_cyredex_IConnectListener_;
@@ -291,7 +291,7 @@ namespace Net.Cyredex
             // The listener goes to Java through its Java handle; a null listener arrives in Java
             // as null.
             __args [1] = new JValue (listener);
-            JNIEnv.CallVoidMethod( ((global::Java.Lang.Object) this).Handle, id_connect_Ljava_lang_String_Lnet_cyredex_IConnectListener_, __args);
+            JNIEnv.CallVoidMethod( Handle, id_connect_Ljava_lang_String_Lnet_cyredex_IConnectListener_, __args);
             JNIEnv.DeleteLocalRef (native_info);
         }
 
@@ -322,7 +322,7 @@ namespace Net.Cyredex
             __args [1] = new JValue (listener);
             // The boolean result is stored first so the string's local reference can be deleted
             // before returning.
-            bool __result = JNIEnv.CallBooleanMethod( ((global::Java.Lang.Object) this).Handle, id_connectSync_Ljava_lang_String_Lnet_cyredex_IConnectListener_, __args);
+            bool __result = JNIEnv.CallBooleanMethod( Handle, id_connectSync_Ljava_lang_String_Lnet_cyredex_IConnectListener_, __args);
             JNIEnv.DeleteLocalRef (native_info);
             return __result;
         }
@@ -354,7 +354,7 @@ namespace Net.Cyredex
             // timeout is passed to Java unchanged as a Java int; this wrapper checks no range.
             __args [0] = new JValue (timeout);
             __args [1] = new JValue (callback);
-            JNIEnv.CallVoidMethod( ((global::Java.Lang.Object) this).Handle, id_readData_ILnet_cyredex_cyredexface_IDataCallback_, __args);
+            JNIEnv.CallVoidMethod( Handle, id_readData_ILnet_cyredex_cyredexface_IDataCallback_, __args);
         }
 
         private static Delegate? cb_readData_Lnet_cyredex_cyredexface_IDataCallback_;
@@ -379,7 +379,7 @@ namespace Net.Cyredex
                 id_readData_Lnet_cyredex_cyredexface_IDataCallback_ = JNIEnv.GetMethodID(class_ref, "readData", "(Lnet/cyredex/cyredexface/IDataCallback;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (callback);
-            JNIEnv.CallVoidMethod( ((global::Java.Lang.Object) this).Handle, id_readData_Lnet_cyredex_cyredexface_IDataCallback_, __args);
+            JNIEnv.CallVoidMethod( Handle, id_readData_Lnet_cyredex_cyredexface_IDataCallback_, __args);
         }
 
         private static Delegate? cb_readSync_I;
@@ -407,7 +407,7 @@ namespace Net.Cyredex
             __args [0] = new JValue (timeout);
             // TransferLocalRef lets GetArray release the returned local reference after copying
             // the Java byte[] into a new managed byte array. A Java null comes back as null.
-            return (byte[]?) JNIEnv.GetArray(JNIEnv.CallObjectMethod( ((global::Java.Lang.Object) this).Handle, id_readSync_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+            return (byte[]?) JNIEnv.GetArray(JNIEnv.CallObjectMethod( Handle, id_readSync_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
         }
 
         private static Delegate? cb_sendData_arrayB;
@@ -443,7 +443,7 @@ namespace Net.Cyredex
             IntPtr native_data = JNIEnv.NewArray(data);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_data);
-            JNIEnv.CallVoidMethod( ((global::Java.Lang.Object) this).Handle, id_sendData_arrayB, __args);
+            JNIEnv.CallVoidMethod( Handle, id_sendData_arrayB, __args);
             if (data != null) {
                 JNIEnv.CopyArray(native_data, data);
                 JNIEnv.DeleteLocalRef (native_data);
@@ -477,7 +477,7 @@ namespace Net.Cyredex
             IntPtr native_datas = JavaList<byte[]>.ToLocalJniHandle (datas);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_datas);
-            JNIEnv.CallVoidMethod( ((global::Java.Lang.Object) this).Handle, id_sendData_Ljava_util_List_, __args);
+            JNIEnv.CallVoidMethod( Handle, id_sendData_Ljava_util_List_, __args);
             JNIEnv.DeleteLocalRef (native_datas);
         }
 
@@ -511,7 +511,7 @@ namespace Net.Cyredex
             __args [0] = new JValue (native_data);
             // The result is kept before the copy-back and the local reference release, so both
             // happen before returning.
-            var __ret = JNIEnv.CallIntMethod( ((global::Java.Lang.Object) this).Handle, id_sendSync_arrayB, __args);
+            var __ret = JNIEnv.CallIntMethod( Handle, id_sendSync_arrayB, __args);
             if (data != null) {
                 JNIEnv.CopyArray(native_data, data);
                 JNIEnv.DeleteLocalRef (native_data);
@@ -541,7 +541,7 @@ namespace Net.Cyredex
                 id_setSendCallback_Lnet_cyredex_cyredexface_IStatusCallback_ = JNIEnv.GetMethodID(class_ref, "setSendCallback", "(Lnet/cyredex/cyredexface/IStatusCallback;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (callback);
-            JNIEnv.CallVoidMethod( ((global::Java.Lang.Object) this).Handle, id_setSendCallback_Lnet_cyredex_cyredexface_IStatusCallback_, __args);
+            JNIEnv.CallVoidMethod( Handle, id_setSendCallback_Lnet_cyredex_cyredexface_IStatusCallback_, __args);
         }
 
         private static Delegate? cb_setTransaction_Z;
@@ -568,7 +568,7 @@ namespace Net.Cyredex
                 id_setTransaction_Z = JNIEnv.GetMethodID(class_ref, "setTransaction", "(Z)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (isOpen);
-            JNIEnv.CallVoidMethod( ((global::Java.Lang.Object) this).Handle, id_setTransaction_Z, __args);
+            JNIEnv.CallVoidMethod( Handle, id_setTransaction_Z, __args);
         }
 
         private static Delegate? cb_startReadLoop_Lnet_cyredex_cyredexface_IDataCallback_;
@@ -593,7 +593,7 @@ namespace Net.Cyredex
                 id_startReadLoop_Lnet_cyredex_cyredexface_IDataCallback_ = JNIEnv.GetMethodID(class_ref, "startReadLoop", "(Lnet/cyredex/cyredexface/IDataCallback;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (callback);
-            JNIEnv.CallVoidMethod( ((global::Java.Lang.Object) this).Handle, id_startReadLoop_Lnet_cyredex_cyredexface_IDataCallback_, __args);
+            JNIEnv.CallVoidMethod( Handle, id_startReadLoop_Lnet_cyredex_cyredexface_IDataCallback_, __args);
         }
 
         private static Delegate? cb_stopReadLoop;
@@ -615,7 +615,7 @@ namespace Net.Cyredex
         {
             if (id_stopReadLoop == IntPtr.Zero)
                 id_stopReadLoop = JNIEnv.GetMethodID(class_ref, "stopReadLoop", "()V");
-            JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_stopReadLoop);
+            JNIEnv.CallVoidMethod(Handle, id_stopReadLoop);
         }
 
         private static Delegate? cb_transactionPrint;
@@ -637,7 +637,7 @@ namespace Net.Cyredex
         {
             if (id_transactionPrint == IntPtr.Zero)
                 id_transactionPrint = JNIEnv.GetMethodID(class_ref, "transactionPrint", "()Z");
-            return JNIEnv.CallBooleanMethod(((global::Java.Lang.Object) this).Handle, id_transactionPrint);
+            return JNIEnv.CallBooleanMethod(Handle, id_transactionPrint);
         }
 
         /// <summary>

@@ -71,7 +71,7 @@ namespace Net.Cyredex
 
 			// The runtime type is passed so that a managed subclass gets its own Java class, and
 			// the handle must be set before FinishCreateInstance runs the Java constructor.
-			var __r = _members.InstanceMethods.StartCreateInstance(__id, ((object)this).GetType(), null);
+			var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), null);
 			SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance(__id, this, null);
 		}
@@ -153,7 +153,7 @@ namespace Net.Cyredex
 			{
 				JniArgumentValue* __args = stackalloc JniArgumentValue[2];
 				__args[0] = new JniArgumentValue(native_commandApdu);
-				__args[1] = new JniArgumentValue((extras == null) ? IntPtr.Zero : ((Java.Lang.Object)extras).Handle);
+				__args[1] = new JniArgumentValue((extras == null) ? IntPtr.Zero : extras.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
 				return (byte[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
 			}

@@ -167,7 +167,7 @@ namespace Net.Cyredex
             if (Handle != IntPtr.Zero)
                 return;
 
-            var __r = _members.InstanceMethods.StartCreateInstance(__id, ((object)this).GetType(), null);
+            var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), null);
             SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance(__id, this, null);
         }
@@ -296,7 +296,7 @@ namespace Net.Cyredex
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object)context).Handle);
+                __args[0] = new JniArgumentValue((context == null) ? IntPtr.Zero : context.Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod(__id, __args);
                 return JavaList<UsbDevice>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
@@ -313,7 +313,7 @@ namespace Net.Cyredex
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object)context).Handle);
+                __args[0] = new JniArgumentValue((context == null) ? IntPtr.Zero : context.Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod(__id, __args);
                 return JavaList<string>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
@@ -334,7 +334,7 @@ namespace Net.Cyredex
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue((appContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object)appContext).Handle);
+                __args[0] = new JniArgumentValue((appContext == null) ? IntPtr.Zero : appContext.Handle);
                 _members.StaticMethods.InvokeVoidMethod(__id, __args);
             }
             finally

@@ -610,7 +610,7 @@ namespace Net.Cyredex
                 __args[3] = new JniArgumentValue(width);
                 // A null bitmap is sent to Java as null. A non-null one is passed as a reference
                 // to the same Java Bitmap, not as a copy of its pixels.
-                __args[4] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object)bmp).Handle);
+                __args[4] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : bmp.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("bitmap.(IIIILandroid/graphics/Bitmap;)Lnet/cyredex/TSPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.TSPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -652,8 +652,8 @@ namespace Net.Cyredex
                 __args[1] = new JniArgumentValue(y);
                 __args[2] = new JniArgumentValue(mode);
                 __args[3] = new JniArgumentValue(width);
-                __args[4] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object)bmp).Handle);
-                __args[5] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object)algorithmType).Handle);
+                __args[4] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : bmp.Handle);
+                __args[5] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("bitmap.(IIIILandroid/graphics/Bitmap;Lnet/cyredex/model/AlgorithmType;)Lnet/cyredex/TSPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.TSPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -695,7 +695,7 @@ namespace Net.Cyredex
                 __args[2] = new JniArgumentValue(mode);
                 __args[3] = new JniArgumentValue(pageWidth);
                 __args[4] = new JniArgumentValue(native_base64String);
-                __args[5] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object)algorithmType).Handle);
+                __args[5] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("bitmapBase64.(IIIILjava/lang/String;Lnet/cyredex/model/AlgorithmType;)Lnet/cyredex/TSPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.TSPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -737,8 +737,8 @@ namespace Net.Cyredex
                 __args[1] = new JniArgumentValue(y);
                 __args[2] = new JniArgumentValue(mode);
                 __args[3] = new JniArgumentValue(width);
-                __args[4] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object)bmp).Handle);
-                __args[5] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object)algorithmType).Handle);
+                __args[4] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : bmp.Handle);
+                __args[5] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("bitmapCompression.(IIIILandroid/graphics/Bitmap;Lnet/cyredex/model/AlgorithmType;)Lnet/cyredex/TSPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.TSPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -1348,7 +1348,7 @@ namespace Net.Cyredex
                 __args[1] = new JniArgumentValue(y);
                 __args[2] = new JniArgumentValue(pageWidth);
                 __args[3] = new JniArgumentValue(native_base64String);
-                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object)algorithmType).Handle);
+                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("pdfBase64.(IIILjava/lang/String;Lnet/cyredex/model/AlgorithmType;)V", this, __args);
             }
             finally

@@ -95,7 +95,7 @@ namespace Net.Cyredex
                 // connection must derive from Java.Lang.Object, as the cast requires. An
                 // implementation that does not throws InvalidCastException here, before any Java
                 // object is made. A null connection goes to Java as a null reference.
-                __args[0] = new JniArgumentValue((((object)connection) == null) ? IntPtr.Zero : ((global::Java.Lang.Object)connection).Handle);
+                __args[0] = new JniArgumentValue((connection == null) ? IntPtr.Zero : ((global::Java.Lang.Object)connection).Handle);
                 // For an exact ZPLPrinter this allocates and constructs the Java object in one
                 // step. For a managed subclass it only allocates the subclass's Java type and
                 // leaves the constructor call to FinishCreateInstance.
@@ -1112,7 +1112,7 @@ namespace Net.Cyredex
                 __args[1] = new JniArgumentValue(native_bmpName);
                 // A null bmp goes to Java as a null reference. Otherwise the Bitmap's existing
                 // handle is used directly.
-                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object)bmp).Handle);
+                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : bmp.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("downloadBitmap.(ILjava/lang/String;Landroid/graphics/Bitmap;)Lnet/cyredex/ZPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.ZPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -1155,9 +1155,9 @@ namespace Net.Cyredex
                 JniArgumentValue* __args = stackalloc JniArgumentValue[4];
                 __args[0] = new JniArgumentValue(width);
                 __args[1] = new JniArgumentValue(native_bmpName);
-                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object)bmp).Handle);
+                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : bmp.Handle);
                 // algorithmType is a Java object, so its handle is passed, just as for bmp.
-                __args[3] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object)algorithmType).Handle);
+                __args[3] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("downloadBitmap.(ILjava/lang/String;Landroid/graphics/Bitmap;Lnet/cyredex/model/AlgorithmType;)Lnet/cyredex/ZPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.ZPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -1242,7 +1242,7 @@ namespace Net.Cyredex
                 __args[1] = new JniArgumentValue(y);
                 __args[2] = new JniArgumentValue(native_base64String);
                 __args[3] = new JniArgumentValue(pageWidth);
-                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object)algorithmType).Handle);
+                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("printBase64Img.(IILjava/lang/String;ILnet/cyredex/model/AlgorithmType;)Lnet/cyredex/ZPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.ZPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -1323,7 +1323,7 @@ namespace Net.Cyredex
                 __args[1] = new JniArgumentValue(y);
                 __args[2] = new JniArgumentValue(native_base64String);
                 __args[3] = new JniArgumentValue(pageWidth);
-                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object)algorithmType).Handle);
+                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("printBase64Pdf.(IILjava/lang/String;ILnet/cyredex/model/AlgorithmType;)Lnet/cyredex/ZPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.ZPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -1361,7 +1361,7 @@ namespace Net.Cyredex
                 JniArgumentValue* __args = stackalloc JniArgumentValue[4];
                 __args[0] = new JniArgumentValue(x);
                 __args[1] = new JniArgumentValue(y);
-                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object)bmp).Handle);
+                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : bmp.Handle);
                 __args[3] = new JniArgumentValue(width);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("printBitmap.(IILandroid/graphics/Bitmap;I)Lnet/cyredex/ZPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.ZPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
@@ -1400,9 +1400,9 @@ namespace Net.Cyredex
                 JniArgumentValue* __args = stackalloc JniArgumentValue[5];
                 __args[0] = new JniArgumentValue(x);
                 __args[1] = new JniArgumentValue(y);
-                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object)bmp).Handle);
+                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : bmp.Handle);
                 __args[3] = new JniArgumentValue(width);
-                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object)algorithmType).Handle);
+                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("printBitmap.(IILandroid/graphics/Bitmap;ILnet/cyredex/model/AlgorithmType;)Lnet/cyredex/ZPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.ZPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -1440,7 +1440,7 @@ namespace Net.Cyredex
                 JniArgumentValue* __args = stackalloc JniArgumentValue[4];
                 __args[0] = new JniArgumentValue(x);
                 __args[1] = new JniArgumentValue(y);
-                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object)bmp).Handle);
+                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : bmp.Handle);
                 __args[3] = new JniArgumentValue(width);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("printBmpCompress.(IILandroid/graphics/Bitmap;I)Lnet/cyredex/ZPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.ZPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
@@ -1479,9 +1479,9 @@ namespace Net.Cyredex
                 JniArgumentValue* __args = stackalloc JniArgumentValue[5];
                 __args[0] = new JniArgumentValue(x);
                 __args[1] = new JniArgumentValue(y);
-                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : ((global::Java.Lang.Object)bmp).Handle);
+                __args[2] = new JniArgumentValue((bmp == null) ? IntPtr.Zero : bmp.Handle);
                 __args[3] = new JniArgumentValue(width);
-                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object)algorithmType).Handle);
+                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("printBmpCompress.(IILandroid/graphics/Bitmap;ILnet/cyredex/model/AlgorithmType;)Lnet/cyredex/ZPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.ZPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -1561,7 +1561,7 @@ namespace Net.Cyredex
                 __args[1] = new JniArgumentValue(y);
                 __args[2] = new JniArgumentValue(native_path);
                 __args[3] = new JniArgumentValue(pageWidth);
-                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : ((global::Java.Lang.Object)algorithmType).Handle);
+                __args[4] = new JniArgumentValue((algorithmType == null) ? IntPtr.Zero : algorithmType.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("printPdf.(IILjava/lang/String;ILnet/cyredex/model/AlgorithmType;)Lnet/cyredex/ZPLPrinter;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Net.Cyredex.ZPLPrinter>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
@@ -1608,7 +1608,7 @@ namespace Net.Cyredex
                 __args[0] = new JniArgumentValue(timeout);
                 // The cast requires callback to derive from Java.Lang.Object. An IStatusCallback
                 // implemented on a plain managed class throws InvalidCastException here.
-                __args[1] = new JniArgumentValue((((object)callback) == null) ? IntPtr.Zero : ((global::Java.Lang.Object)callback).Handle);
+                __args[1] = new JniArgumentValue((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object)callback).Handle);
                 // A void call, so there is no returned reference to wrap or release.
                 _members.InstanceMethods.InvokeVirtualVoidMethod("printerStatus.(ILnet/cyredex/cyredexface/IStatusCallback;)V", this, __args);
             }
@@ -1646,7 +1646,7 @@ namespace Net.Cyredex
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue((((object)callback) == null) ? IntPtr.Zero : ((global::Java.Lang.Object)callback).Handle);
+                __args[0] = new JniArgumentValue((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object)callback).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("printerStatus.(Lnet/cyredex/cyredexface/IStatusCallback;)V", this, __args);
             }
             finally

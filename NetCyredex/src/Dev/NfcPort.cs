@@ -86,12 +86,12 @@ namespace Net.Cyredex.Dev {
 
 			// A non-zero handle means a Java peer already exists for this object, so no second
 			// Java instance may be created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// The runtime type is passed so that a managed subclass gets its own Java type rather
 			// than a plain NfcPort.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// The handle has to be set before FinishCreateInstance runs the Java constructor, so
 			// calls into managed overrides during construction can find this object.
 			// TransferLocalRef hands the local reference over to this object.

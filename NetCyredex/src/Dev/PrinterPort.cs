@@ -347,7 +347,7 @@ namespace Net.Cyredex.Dev {
 			const string __id = "connectResult.(Lnet/cyredex/model/ReturnMessage;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((message == null) ? IntPtr.Zero : ((global::Java.Lang.Object) message).Handle);
+				__args [0] = new JniArgumentValue ((message == null) ? IntPtr.Zero : message.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (message);

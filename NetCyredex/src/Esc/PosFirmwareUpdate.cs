@@ -19,28 +19,28 @@ namespace Net.Cyredex.Esc
         /// <para>打开需要升级文件失败</para>
         /// </summary>
         [Register ("UPDATE_FAIL")]
-        public const int UpdateFail = (int) -1;
+        public const int UpdateFail = -1;
 
         /// <summary>
         /// <para>MCU or 427 update file corresponding error</para>
         /// <para>mcu或者427升级文件有误</para>
         /// </summary>
         [Register ("UPDATE_FMW_ERROR")]
-        public const int UpdateFmwError = (int) -3;
+        public const int UpdateFmwError = -3;
 
         /// <summary>
         /// <para>Failed to query 427 version number</para>
         /// <para>查询427版本号失败</para>
         /// </summary>
         [Register ("UPDATE_QUERY_FAIL")]
-        public const int UpdateQueryFail = (int) -4;
+        public const int UpdateQueryFail = -4;
 
         /// <summary>
         /// <para>Upgrade completed last</para>
         /// <para>最后升级完成</para>
         /// </summary>
         [Register ("UPDATE_SUCCESS")]
-        public const int UpdateSuccess = (int) -2;
+        public const int UpdateSuccess = -2;
         /// <summary>
         /// This caches the JNI lookups for net/cyredex/esc/PosFirmwareUpdate; the name must match
         /// the Java class.

@@ -179,7 +179,7 @@ namespace Net.Cyredex.Esc
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null socket is passed to Java as null.
-                __args [0] = new JniArgumentValue ((socket == null) ? IntPtr.Zero : ((global::Java.Lang.Object) socket).Handle);
+                __args [0] = new JniArgumentValue ((socket == null) ? IntPtr.Zero : socket.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod ("setSocket.(Ljava/net/DatagramSocket;)V", this, __args);
             } finally {
                 GC.KeepAlive (socket);
