@@ -264,8 +264,7 @@ namespace Net.Cyredex {
     	var __this = GetObject<global::Net.Cyredex.BasePrinter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The override receives a view over the caller's Java list, wrapped without taking
 			// ownership.
-			var __ret = __this.SendData (global::Android.Runtime.JavaList<byte[]>.FromJniHandle (native_datas, JniHandleOwnership.DoNotTransfer)!);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.SendData (global::Android.Runtime.JavaList<byte[]>.FromJniHandle (native_datas, JniHandleOwnership.DoNotTransfer)!));
 		}
 #pragma warning restore 0169
 
@@ -329,8 +328,7 @@ namespace Net.Cyredex {
 		{
 			var __this = GetObject<global::Net.Cyredex.BasePrinter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? str = JNIEnv.GetString (native_str, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewArray (__this.String2Bytes (str!));
-			return __ret;
+			return JNIEnv.NewArray (__this.String2Bytes (str!));
 		}
 #pragma warning restore 0169
 

@@ -120,9 +120,8 @@ namespace Net.Cyredex.Dev {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Dev.SerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? info = JNIEnv.GetString (native_info, JniHandleOwnership.DoNotTransfer);
-			global::Net.Cyredex.Model.ReturnMessage __ret = __this.OpenPort (info);
 			// ToLocalJniHandle returns a new local ref that the Java caller owns.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.OpenPort (info));
 		}
 
 		[global::Android.Runtime.Register ("OpenPort", "(Ljava/lang/String;)Lnet/cyredex/model/ReturnMessage;", "GetOpenPort_Ljava_lang_String_Handler")]
@@ -153,8 +152,7 @@ namespace Net.Cyredex.Dev {
 			// data is a managed copy of the Java array. After the call it is copied back so the
 			// Java caller sees any writes made to it.
 			byte[]? data = (byte[]?) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			global::Net.Cyredex.Model.ReturnMessage __ret = __this.Write (data, offset, count);
-			IntPtr __rsval = JNIEnv.ToLocalJniHandle (__ret);
+			IntPtr __rsval = JNIEnv.ToLocalJniHandle (__this.Write (data, offset, count));
 			if (data != null)
 				JNIEnv.CopyArray (data, native_data);
 			return __rsval;
@@ -191,8 +189,7 @@ namespace Net.Cyredex.Dev {
 		static IntPtr n_Read (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Dev.SerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Net.Cyredex.Model.ReturnMessage __ret = __this.Read ();
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.Read ());
 		}
 
 		[global::Android.Runtime.Register ("read", "()Lnet/cyredex/model/ReturnMessage;", "GetReadHandler")]
@@ -213,10 +210,9 @@ namespace Net.Cyredex.Dev {
 		static IntPtr n_ReadAvailable (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Dev.SerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[] __ret = __this.ReadAvailable ();
 			// NewArray copies the managed result into a new Java array. Its local ref goes to the
 			// Java caller.
-			return JNIEnv.NewArray (__ret);
+			return JNIEnv.NewArray (__this.ReadAvailable ());
 		}
 
 		[global::Android.Runtime.Register ("readAvailable", "()[B", "GetReadAvailableHandler")]

@@ -124,9 +124,8 @@ namespace Net.Cyredex.Dev {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Dev.UsbPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? info = JNIEnv.GetString (native_info, JniHandleOwnership.DoNotTransfer);
-			global::Net.Cyredex.Model.ReturnMessage __ret = __this.OpenPort (info);
 			// The returned local ref becomes the Java caller's to release.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.OpenPort (info));
 		}
 
 		[global::Android.Runtime.Register ("OpenPort", "(Ljava/lang/String;)Lnet/cyredex/model/ReturnMessage;", "GetOpenPort_Ljava_lang_String_Handler")]
@@ -158,8 +157,7 @@ namespace Net.Cyredex.Dev {
 			// data is a managed copy. It is copied back after the call so the Java caller sees any
 			// writes.
 			byte[]? data = (byte[]?) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			global::Net.Cyredex.Model.ReturnMessage __ret = __this.Write (data, offset, count);
-			IntPtr __rsval = JNIEnv.ToLocalJniHandle (__ret);
+			IntPtr __rsval = JNIEnv.ToLocalJniHandle (__this.Write (data, offset, count));
 			if (data != null)
 				JNIEnv.CopyArray (data, native_data);
 			return __rsval;
@@ -201,8 +199,7 @@ namespace Net.Cyredex.Dev {
 		static IntPtr n_Read (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Dev.UsbPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Net.Cyredex.Model.ReturnMessage __ret = __this.Read ();
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.Read ());
 		}
 
 		[global::Android.Runtime.Register ("read", "()Lnet/cyredex/model/ReturnMessage;", "GetReadHandler")]
@@ -223,9 +220,8 @@ namespace Net.Cyredex.Dev {
 		static IntPtr n_ReadAvailable (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Dev.UsbPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[] __ret = __this.ReadAvailable ();
 			// The new Java array's local ref is handed to the Java caller.
-			return JNIEnv.NewArray (__ret);
+			return JNIEnv.NewArray (__this.ReadAvailable ());
 		}
 
 		[global::Android.Runtime.Register ("readAvailable", "()[B", "GetReadAvailableHandler")]
