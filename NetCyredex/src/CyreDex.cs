@@ -1409,7 +1409,7 @@ namespace Net.Cyredex {
 		}
 
 		/// <summary>
-		/// Nine-part delegate: env, this, the string and seven ints, returning an object.
+		/// Ten-part delegate: env, this, the string and seven ints, returning an object.
 		/// </summary>
 		static IntPtr n_PrintPDF417_Ljava_lang_String_IIIIIII (IntPtr jnienv, IntPtr native__this, IntPtr native_pdfData, int cellWidth, int cellHeightRatio, int numberOfColumns, int numberOfRows, int eclType, int eclValue, int alignment)
 		{

@@ -173,7 +173,7 @@ namespace Net.Cyredex
         }
 
         /// <summary>
-        /// Calls into Java on every access and returns a fresh wrapper each time.
+        /// Calls into Java on every access.
         /// </summary>
         public static unsafe Context AppCtx
         {

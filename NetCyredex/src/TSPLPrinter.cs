@@ -1997,7 +1997,7 @@ namespace Net.Cyredex
 
         /// <summary>
         /// Slot order is x, y, font, rotation, xRatio, yRatio, content. A call with six arguments
-        /// binds to the overload without rotation, where the first two ints are xRatio and yRatio.
+        /// binds to the overload without rotation, where the two ints after font are xRatio and yRatio.
         /// Dropping rotation from a call therefore shifts the meaning of the remaining ints instead
         /// of failing.
         /// </summary>

@@ -36,7 +36,6 @@ namespace Net.Cyredex.Dev {
 		static Delegate cb_startReadLoop_Lnet_cyredex_cyredexface_IDataCallback_;
 		static Delegate cb_stopReadLoop;
 		static Delegate cb_transactionPrint;
-#pragma warning restore 0169
 
 		/// <summary>
 		/// Every call below looks up its Java method by the id string it passes. For an NfcPort

@@ -577,7 +577,7 @@ namespace Net.Cyredex.Dev {
 
 		static void n_SendData_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_datas)
 		{
-			global::Net.Cyredex.Dev.PrinterPort? __this = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Dev.PrinterPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Net.Cyredex.Dev.PrinterPort __this = global::Java.Lang.Object.GetObject<global::Net.Cyredex.Dev.PrinterPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java list is read with DoNotTransfer, because the caller still owns
 			// native_datas. Unlike the byte[] overloads, nothing is copied back afterwards.
 			global::System.Collections.Generic.IList<byte[]>? datas = global::Android.Runtime.JavaList<byte[]>.FromJniHandle (native_datas, JniHandleOwnership.DoNotTransfer);
